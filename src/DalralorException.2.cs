@@ -4,7 +4,7 @@ namespace solrorix.argentina {
     /// Excepcion disparada por el objeto DalralorImpresoraFiscalRG3561 ante cualquier error
     /// que se produzca al momento de comunicarse con la impresora.
     /// </summary>
-    public class DalralorException : System.Exception {
+    public partial class DalralorException : System.Exception {
         /// <summary>
         /// Codigo de error.
         /// </summary>
@@ -21,20 +21,6 @@ namespace solrorix.argentina {
         /// Codigo y descripcion del error.
         /// </summary>
         public String ErrorComposicion = null;
-        /// <summary>
-        /// Inicializa una clase.
-        /// </summary>
-        public DalralorException():base() {
-        }
-        /// <summary>
-        /// Inicializa una clase con el mensaje recibido.
-        /// </summary>
-        /// <param name="Message">Mensaje con el que se va a inicializar.</param>
-        public DalralorException(String Message):base(Message) {
-            // Keeps the text in ErrorComposicion too, so callers reading that field see the same
-            // message as Exception.Message; the parameterless constructor leaves it null.
-            ErrorComposicion = Message;
-        }
         /// <summary>
         /// Inicializa una clase con el mensaje y el codigo de error recibidos.
         /// </summary>

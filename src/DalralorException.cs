@@ -6,7 +6,7 @@ namespace solrorix.argentina
     /// Carries the printer's error code, context and description alongside the standard exception
     /// message.
     /// </summary>
-    public class DalralorException : Exception
+    public partial class DalralorException : Exception
     {
         /// <summary>
         /// These defaults hold only for the parameterless constructor; the message-only constructor
@@ -31,6 +31,7 @@ namespace solrorix.argentina
         public DalralorException(string msg) : base(msg)
         {
             this.errorCode = null; this.source = null; this.msg = msg;
+            ErrorComposicion = msg;
         }
 
         /**

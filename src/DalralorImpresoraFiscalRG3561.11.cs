@@ -692,19 +692,19 @@ namespace solrorix.argentina {
         }
         // setStatusPrinter
         protected virtual void setPrinterStatus(Estados_Fiscales_RG3561.EstadoImpresora estado) {
-            setStatusPinter handler=c;
+            setStatusPinter handler=eventoImpresora;
             if(handler!=null)
                 handler(estado);
         }
         // comandoEnProceso
         protected virtual void comandoEnProceso() {
-            setComandoEnProceso handler=a;
+            setComandoEnProceso handler=eventoComandoEnProceso;
             if(handler!=null)
                 handler();
         }
         // comandoProcesado
         protected virtual void comandoProcesado() {
-            setComandoProcesado handler=b;
+            setComandoProcesado handler=eventoComandoProcesado;
             if(handler!=null)
                 handler();
         }

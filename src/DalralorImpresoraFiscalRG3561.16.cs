@@ -251,6 +251,16 @@ namespace solrorix.argentina
 
 
         // <summary>
+        // ProtocolVersion representa las versiones del protocolo fiscal
+        // </summary>
+        public enum ProtocolVersion : int
+        {
+            VERSION_001 = 1,
+            VERSION_002 = 2
+        }
+
+
+        // <summary>
         // Delegate que Avisa cuando el comando pasó a estar en proceso.
         // </summary>
         public delegate void setComandoEnProceso();
