@@ -565,7 +565,7 @@ namespace solrorix.argentina {
             return 2;
         }
         public int ObtenerRevision() {
-            return 160;
+            return Revision.SOLRORIX_REVISION;
         }
         /// <summary>
         /// Only sets a flag. The command in progress is not stopped; sendCommand sees the flag at
@@ -679,10 +679,10 @@ namespace solrorix.argentina {
                 // name or context is simply left out. For example, with NombreParametro "Cantidad"
                 // and Contexto "Item", the description "Valor fuera de rango" becomes "Cantidad:
                 // Valor fuera de rango (Item)".
-                if(nombreParametro!=null) {
+                if(!String.IsNullOrEmpty(nombreParametro)) {
                     descripcion=nombreParametro+": "+descripcion;
                 }
-                if(contexto!=null) {
+                if(!String.IsNullOrEmpty(contexto)) {
                     descripcion=descripcion+" ("+contexto+")";
                 }
                 // The error number from the device is used as the exception code, so callers can
