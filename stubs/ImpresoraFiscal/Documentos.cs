@@ -41,6 +41,8 @@ namespace solrorix.argentina.stubs
         readonly List<Comprobante> comprobantes = new List<Comprobante>();
         readonly Dictionary<string, int> ultimoNumero = new Dictionary<string, int>();
         readonly HashSet<string> auxiliares = new HashSet<string>();
+        // Associated documents loaded for the next document, by NumeroLinea.
+        readonly Dictionary<int, Pedido> asociados = new Dictionary<int, Pedido>();
         int copias;
 
         void RegistrarDocumentos()
@@ -60,7 +62,7 @@ namespace solrorix.argentina.stubs
             {
                 p.Campos["CondicionIVA"] = "NoGravado";
                 Item(p, r, 1, p.Decimal("Monto"), p.Texto("Operacion") != "AjustePos");
-                r.Poner("CantidadIVAs", documento.Items.Select(l => l.Alicuota).Distinct().Count());
+                r.Poner("CantidadIVAs", documento.Items.Where(l => l.Condicion == "Gravado" && !l.Anulada).Select(l => l.Alicuota).Distinct().Count());
             };
             comandos["ImprimirAnticipoBonificacionEnvases"] = (p, r) =>
                 Item(p, r, 1, p.Decimal("Monto"), p.Texto("Operacion") != "RecargoIVA" && p.Texto("Operacion") != "CobroAnticipo");
@@ -101,6 +103,13 @@ namespace solrorix.argentina.stubs
             comandos["ConsultarInformacionAritmetica"] = ConsultarInformacionAritmetica;
             comandos["CargarDatosCliente"] = (p, r) => auxiliares.Add("DatosClienteAlmacenados");
             comandos["CargarCodigoBarras"] = (p, r) => auxiliares.Add("CodigoBarrasAlmacenado");
+            comandos["CargarDocumentoAsociado"] = (p, r) => asociados[p.Entero("NumeroLinea")] = p;
+            comandos["ConsultarDocumentoAsociado"] = (p, r) =>
+            {
+                Pedido a;
+                if (!asociados.TryGetValue(p.Entero("NumeroLinea"), out a)) throw new Rechazo("24", "Linea sin documento asociado", null, "NumeroLinea", 1);
+                foreach (string campo in new[] { "CodigoComprobante", "NumeroPos", "NumeroComprobante" }) r.Poner(campo, a.Texto(campo));
+            };
             comandos["CargarBeneficiario"] = (p, r) => { };
             comandos["CargarTransportista"] = (p, r) => { };
             comandos["ImprimirTextoGenerico"] = (p, r) => { if (documento != null) documento.Lineas++; };
@@ -117,6 +126,8 @@ namespace solrorix.argentina.stubs
                 r.Poner("NumeroDeCopia", ++copias);
             };
             comandos["EnviarDocumentoCorreo"] = (p, r) => Buscar(p);
+            // A slow command for the busy round; RegistrarJornada, which runs later, replaces it.
+            comandos["ReportarZetasPorNumeroZeta"] = (p, r) => { };
         }
 
         /// <summary>The open document; an item, payment or close with none open is refused.</summary>
@@ -139,6 +150,7 @@ namespace solrorix.argentina.stubs
             documento = null;
             auxiliares.Remove("DatosClienteAlmacenados");
             auxiliares.Remove("CodigoBarrasAlmacenado");
+            asociados.Clear();
         }
 
         void AbrirDocumento(Pedido p, Respuesta r)
