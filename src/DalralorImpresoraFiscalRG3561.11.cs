@@ -679,10 +679,10 @@ namespace solrorix.argentina {
                 // name or context is simply left out. For example, with NombreParametro "Cantidad"
                 // and Contexto "Item", the description "Valor fuera de rango" becomes "Cantidad:
                 // Valor fuera de rango (Item)".
-                if(nombreParametro!=null) {
+                if(!String.IsNullOrEmpty(nombreParametro)) {
                     descripcion=nombreParametro+": "+descripcion;
                 }
-                if(contexto!=null) {
+                if(!String.IsNullOrEmpty(contexto)) {
                     descripcion=descripcion+" ("+contexto+")";
                 }
                 // The error number from the device is used as the exception code, so callers can
