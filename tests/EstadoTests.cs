@@ -79,9 +79,10 @@ namespace solrorix.argentina.tests
         {
             DalralorException e = Assert.Throws<DalralorException>(() => fiscal.ImprimirPago("Efectivo", 10, ModosDePago.PAGAR));
             Assert.Equal("10" + sep + "ImprimirPago" + sep + "No hay documento abierto (Documento)", e.getMessage());
-            // The stand-in answers a command it does not know with an Error element.
-            e = Assert.Throws<DalralorException>(() => fiscal.ObtenerPrimerBloqueLog());
-            Assert.Equal("1" + sep + "ObtenerPrimerBloqueLog" + sep + "Comando desconocido", e.getMessage());
+            // A field that is not a number comes back as an Error element.
+            fiscal.AbrirDocumento(TiposComprobante.TIQUE);
+            e = Assert.Throws<DalralorException>(() => fiscal.ImprimirPago("Efectivo", double.NaN, ModosDePago.PAGAR));
+            Assert.Equal("2" + sep + "ImprimirPago" + sep + "Valor invalido en Monto", e.getMessage());
         }
 
         [Fact]

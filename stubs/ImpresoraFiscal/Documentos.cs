@@ -126,8 +126,6 @@ namespace solrorix.argentina.stubs
                 r.Poner("NumeroDeCopia", ++copias);
             };
             comandos["EnviarDocumentoCorreo"] = (p, r) => Buscar(p);
-            // A slow command for the busy round; RegistrarJornada, which runs later, replaces it.
-            comandos["ReportarZetasPorNumeroZeta"] = (p, r) => { };
         }
 
         /// <summary>The open document; an item, payment or close with none open is refused.</summary>

@@ -27,13 +27,17 @@ namespace solrorix.argentina.stubs
         public int Entero(string campo)
         {
             int valor;
-            return int.TryParse(Texto(campo), NumberStyles.Integer, CultureInfo.InvariantCulture, out valor) ? valor : 0;
+            if (int.TryParse(Texto(campo), NumberStyles.Integer, CultureInfo.InvariantCulture, out valor) || Texto(campo) == "") return valor;
+            throw new Malformado(Comando, campo);
         }
 
         public double Decimal(string campo)
         {
             double valor;
-            return double.TryParse(Texto(campo).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out valor) ? valor : 0;
+            if (Texto(campo) == "") return 0;
+            if (double.TryParse(Texto(campo).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out valor)
+                && !double.IsNaN(valor) && !double.IsInfinity(valor)) return valor;
+            throw new Malformado(Comando, campo);
         }
 
         public List<string> Lista(string campo)
@@ -83,6 +87,12 @@ namespace solrorix.argentina.stubs
         {
             Numero = numero; Contexto = contexto; NombreParametro = nombreParametro; NumeroParametro = numeroParametro;
         }
+    }
+
+    /// <summary>A field that is not a number where one is due: the reply is an Error element.</summary>
+    public class Malformado : Rechazo
+    {
+        public Malformado(string comando, string campo) : base("2", "Valor invalido en " + campo, comando) { }
     }
 
     public partial class ImpresoraFiscal : IDisposable
@@ -215,6 +225,10 @@ namespace solrorix.argentina.stubs
                 {
                     manejador(pedido, r);
                     respuesta = Armar(pedido.Comando, r, null);
+                }
+                catch (Malformado malformado)
+                {
+                    respuesta = Armar(pedido.Comando, null, malformado);
                 }
                 catch (Rechazo rechazo)
                 {
