@@ -22,7 +22,7 @@ namespace solrorix.argentina.stubs
         public int Numero, Lineas, Zeta;
         public double Pagado, Tributos;
         public bool Cancelado;
-        public DateTime Fecha = DateTime.Now;
+        public DateTime Fecha;
         public List<Linea> Items = new List<Linea>();
 
         IEnumerable<Linea> Vigentes { get { return Items.Where(l => !l.Anulada); } }
@@ -158,7 +158,7 @@ namespace solrorix.argentina.stubs
             int numero;
             ultimoNumero.TryGetValue(tipo, out numero);
             ultimoNumero[tipo] = ++numero;
-            documento = new Comprobante { Tipo = tipo, Numero = numero, Lineas = 1 };
+            documento = new Comprobante { Tipo = tipo, Numero = numero, Lineas = 1, Fecha = Ahora };
             r.Poner("NumeroComprobante", numero);
             r.Poner("IndiceAuditoria", documento.Lineas);
         }

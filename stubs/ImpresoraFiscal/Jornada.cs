@@ -86,7 +86,7 @@ namespace solrorix.argentina.stubs
         {
             if (documento != null) throw new Rechazo("12", "Hay un documento abierto", p.Comando);
             List<Comprobante> delDia = comprobantes.Where(c => c.Zeta == 0).ToList();
-            DateTime ahora = DateTime.Now;
+            DateTime ahora = Ahora;
             r.Poner("Reporte", p.Texto("Reporte"));
             if (p.Texto("Reporte") == "ReporteZ")
             {
@@ -218,7 +218,7 @@ namespace solrorix.argentina.stubs
             {
                 List<Cierre> l = Cierres(p, p.Texto("TipoReporte") == "ReporteZNumero", "ZetaFechaInicial", "ZetaFechaFinal");
                 ultimaZetaBajada = Math.Max(ultimaZetaBajada, l.Last().Numero);
-                fechaUltimaBajada = DateTime.Now;
+                fechaUltimaBajada = Ahora;
                 return l.SelectMany(c => new[] { Linea(c) }.Concat(c.Documentos.Select(Linea)));
             }
             List<string> d = comprobantes.Where(c => c.Tipo == p.Texto("CodigoComprobante")
