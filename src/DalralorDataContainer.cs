@@ -222,10 +222,10 @@ namespace solrorix.argentina
          */
         public void answerXML(string answer)
         {
-            // A null answer keeps the previous response document, so later reads see the old
-            // reply.
+            // A null answer means no reply came for this send; it is an error, so the previous
+            // response document is never read as this command's reply.
             if (answer == null)
-                return;
+                throw new DalralorException("Sin respuesta de la impresora");
 
             responseDocument = new XmlDocument();
             // Turns off resolution of external entities and DTDs while the reply is loaded.
@@ -356,11 +356,11 @@ namespace solrorix.argentina
                 endCommand();
                 sendCommand();
             }
-            catch (DalralorException ex)
+            catch (DalralorException)
             {
-                // Rethrows with the message text only, so the error code and the original stack
-                // trace are lost.
-                throw new DalralorException(ex.getMessage());
+                // Rethrows the same exception, so the error code and the original stack trace
+                // are kept.
+                throw;
             }
         }
 

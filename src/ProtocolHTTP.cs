@@ -125,8 +125,9 @@ namespace solrorix.argentina
                 {
                     if (response == null)
                     {
-                        // A null response returns 0 and leaves responseXml holding the previous
-                        // reply.
+                        // A null response returns 0 and clears responseXml, so the previous
+                        // reply is not read as this one.
+                        this.responseXml = null;
                         return 0;
                     }
                     using (StreamReader sr = new StreamReader(response.GetResponseStream()))
