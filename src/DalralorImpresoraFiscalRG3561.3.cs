@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using solrorix;
 using Microsoft.VisualBasic;
 
@@ -310,61 +311,60 @@ namespace solrorix.argentina
                 functionReturnValue.RegDF.setNumeroInicial(int.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
 				functionReturnValue.RegDF.setNumeroFinal(int.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
 				functionReturnValue.RegDF.setCantidadCancelados(int.Parse(CommandData.getAnswerTagValue("CantidadCancelados")));
-				// double.Parse without a format provider uses the current thread culture. The
-				// decimal separator in the printer's answer must match that culture, or the call
-				// throws a FormatException that escapes the catch.
-				functionReturnValue.RegDF.setTotal(double.Parse(CommandData.getAnswerTagValue("Total")));
-				functionReturnValue.RegDF.setTotalExento(double.Parse(CommandData.getAnswerTagValue("TotalExento")));
-                functionReturnValue.RegDF.setTotalNoGravado(double.Parse(CommandData.getAnswerTagValue("TotalNoGravado")));
-                functionReturnValue.RegDF.setTotalGravado(double.Parse(CommandData.getAnswerTagValue("TotalGravado")));
-                functionReturnValue.RegDF.setTotalIVA(double.Parse(CommandData.getAnswerTagValue("TotalIVA")));
-                functionReturnValue.RegDF.setTotalTributos(double.Parse(CommandData.getAnswerTagValue("TotalTributos")));
+				// double.Parse reads the printer's point as the decimal separator, whatever the
+				// current culture. A malformed value throws a FormatException that escapes the catch.
+				functionReturnValue.RegDF.setTotal(double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegDF.setTotalExento(double.Parse(CommandData.getAnswerTagValue("TotalExento"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalNoGravado(double.Parse(CommandData.getAnswerTagValue("TotalNoGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalGravado(double.Parse(CommandData.getAnswerTagValue("TotalGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalIVA(double.Parse(CommandData.getAnswerTagValue("TotalIVA"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalTributos(double.Parse(CommandData.getAnswerTagValue("TotalTributos"), CultureInfo.InvariantCulture));
                 // All ten rate and amount pairs are parsed every time, so every tag must hold a
                 // number even for slots that carry no rate. One bad value aborts the whole answer.
-                functionReturnValue.RegDF.setAlicuotaIVA_1(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1")));
-                functionReturnValue.RegDF.setMontoIVA_1(double.Parse(CommandData.getAnswerTagValue("MontoIVA_1")));
-                functionReturnValue.RegDF.setAlicuotaIVA_2(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2")));
-                functionReturnValue.RegDF.setMontoIVA_2(double.Parse(CommandData.getAnswerTagValue("MontoIVA_2")));
-                functionReturnValue.RegDF.setAlicuotaIVA_3(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3")));
-                functionReturnValue.RegDF.setMontoIVA_3(double.Parse(CommandData.getAnswerTagValue("MontoIVA_3")));
-                functionReturnValue.RegDF.setAlicuotaIVA_4(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4")));
-                functionReturnValue.RegDF.setMontoIVA_4(double.Parse(CommandData.getAnswerTagValue("MontoIVA_4")));
-                functionReturnValue.RegDF.setAlicuotaIVA_5(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5")));
-                functionReturnValue.RegDF.setMontoIVA_5(double.Parse(CommandData.getAnswerTagValue("MontoIVA_5")));
-                functionReturnValue.RegDF.setAlicuotaIVA_6(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6")));
-                functionReturnValue.RegDF.setMontoIVA_6(double.Parse(CommandData.getAnswerTagValue("MontoIVA_6")));
-                functionReturnValue.RegDF.setAlicuotaIVA_7(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7")));
-                functionReturnValue.RegDF.setMontoIVA_7(double.Parse(CommandData.getAnswerTagValue("MontoIVA_7")));
-                functionReturnValue.RegDF.setAlicuotaIVA_8(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8")));
-                functionReturnValue.RegDF.setMontoIVA_8(double.Parse(CommandData.getAnswerTagValue("MontoIVA_8")));
-                functionReturnValue.RegDF.setAlicuotaIVA_9(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9")));
-                functionReturnValue.RegDF.setMontoIVA_9(double.Parse(CommandData.getAnswerTagValue("MontoIVA_9")));
-                functionReturnValue.RegDF.setAlicuotaIVA_10(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10")));
-                functionReturnValue.RegDF.setMontoIVA_10(double.Parse(CommandData.getAnswerTagValue("MontoIVA_10")));
+                functionReturnValue.RegDF.setAlicuotaIVA_1(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_1(double.Parse(CommandData.getAnswerTagValue("MontoIVA_1"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_2(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_2(double.Parse(CommandData.getAnswerTagValue("MontoIVA_2"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_3(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_3(double.Parse(CommandData.getAnswerTagValue("MontoIVA_3"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_4(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_4(double.Parse(CommandData.getAnswerTagValue("MontoIVA_4"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_5(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_5(double.Parse(CommandData.getAnswerTagValue("MontoIVA_5"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_6(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_6(double.Parse(CommandData.getAnswerTagValue("MontoIVA_6"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_7(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_7(double.Parse(CommandData.getAnswerTagValue("MontoIVA_7"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_8(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_8(double.Parse(CommandData.getAnswerTagValue("MontoIVA_8"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_9(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_9(double.Parse(CommandData.getAnswerTagValue("MontoIVA_9"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_10(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_10(double.Parse(CommandData.getAnswerTagValue("MontoIVA_10"), CultureInfo.InvariantCulture));
                 // All eleven tribute code and amount pairs are also read unconditionally, so each
                 // code has to be accepted by fromStringToTiposTributos.
                 functionReturnValue.RegDF.setCodigoTributo1(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo1")));
-                functionReturnValue.RegDF.setImporteTributo1(double.Parse(CommandData.getAnswerTagValue("ImporteTributo1")));
+                functionReturnValue.RegDF.setImporteTributo1(double.Parse(CommandData.getAnswerTagValue("ImporteTributo1"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo2(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo2")));
-                functionReturnValue.RegDF.setImporteTributo2(double.Parse(CommandData.getAnswerTagValue("ImporteTributo2")));
+                functionReturnValue.RegDF.setImporteTributo2(double.Parse(CommandData.getAnswerTagValue("ImporteTributo2"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo3(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo3")));
-                functionReturnValue.RegDF.setImporteTributo3(double.Parse(CommandData.getAnswerTagValue("ImporteTributo3")));
+                functionReturnValue.RegDF.setImporteTributo3(double.Parse(CommandData.getAnswerTagValue("ImporteTributo3"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo4(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo4")));
-                functionReturnValue.RegDF.setImporteTributo4(double.Parse(CommandData.getAnswerTagValue("ImporteTributo4")));
+                functionReturnValue.RegDF.setImporteTributo4(double.Parse(CommandData.getAnswerTagValue("ImporteTributo4"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo5(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo5")));
-                functionReturnValue.RegDF.setImporteTributo5(double.Parse(CommandData.getAnswerTagValue("ImporteTributo5")));
+                functionReturnValue.RegDF.setImporteTributo5(double.Parse(CommandData.getAnswerTagValue("ImporteTributo5"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo6(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo6")));
-                functionReturnValue.RegDF.setImporteTributo6(double.Parse(CommandData.getAnswerTagValue("ImporteTributo6")));
+                functionReturnValue.RegDF.setImporteTributo6(double.Parse(CommandData.getAnswerTagValue("ImporteTributo6"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo7(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo7")));
-                functionReturnValue.RegDF.setImporteTributo7(double.Parse(CommandData.getAnswerTagValue("ImporteTributo7")));
+                functionReturnValue.RegDF.setImporteTributo7(double.Parse(CommandData.getAnswerTagValue("ImporteTributo7"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo8(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo8")));
-                functionReturnValue.RegDF.setImporteTributo8(double.Parse(CommandData.getAnswerTagValue("ImporteTributo8")));
+                functionReturnValue.RegDF.setImporteTributo8(double.Parse(CommandData.getAnswerTagValue("ImporteTributo8"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo9(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo9")));
-                functionReturnValue.RegDF.setImporteTributo9(double.Parse(CommandData.getAnswerTagValue("ImporteTributo9")));
+                functionReturnValue.RegDF.setImporteTributo9(double.Parse(CommandData.getAnswerTagValue("ImporteTributo9"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo10(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo10")));
-                functionReturnValue.RegDF.setImporteTributo10(double.Parse(CommandData.getAnswerTagValue("ImporteTributo10")));
+                functionReturnValue.RegDF.setImporteTributo10(double.Parse(CommandData.getAnswerTagValue("ImporteTributo10"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo11(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo11")));
-                functionReturnValue.RegDF.setImporteTributo11(double.Parse(CommandData.getAnswerTagValue("ImporteTributo11")));
+                functionReturnValue.RegDF.setImporteTributo11(double.Parse(CommandData.getAnswerTagValue("ImporteTributo11"), CultureInfo.InvariantCulture));
 			}
 
 			if (functionReturnValue.getRegistro() == TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH)
@@ -374,7 +374,7 @@ namespace solrorix.argentina
                 functionReturnValue.RegDNFH.setCodigoComprobante(fromStringToTiposComprobante(CommandData.getAnswerTagValue("CodigoComprobante")));
                 functionReturnValue.RegDNFH.setNumeroInicial(int.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
 				functionReturnValue.RegDNFH.setNumeroFinal(int.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
-				functionReturnValue.RegDNFH.setTotal(double.Parse(CommandData.getAnswerTagValue("Total")));
+				functionReturnValue.RegDNFH.setTotal(double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
 			}
 
 			if (functionReturnValue.getRegistro() == TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH_NO_ACUM)
@@ -392,13 +392,13 @@ namespace solrorix.argentina
                 // for fiscal documents plus one non-fiscal total.
                 functionReturnValue.RegGlobal.setDF_CantidadCancelados(int.Parse(CommandData.getAnswerTagValue("DF_CantidadCancelados")));
 				functionReturnValue.RegGlobal.setDF_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
-				functionReturnValue.RegGlobal.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-				functionReturnValue.RegGlobal.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento")));
-                functionReturnValue.RegGlobal.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado")));
-                functionReturnValue.RegGlobal.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado")));
-                functionReturnValue.RegGlobal.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                functionReturnValue.RegGlobal.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
-				functionReturnValue.RegGlobal.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total")));
+				functionReturnValue.RegGlobal.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegGlobal.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegGlobal.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total"), CultureInfo.InvariantCulture));
 			}
 		}
 		catch (DalralorException e)
@@ -439,56 +439,56 @@ namespace solrorix.argentina
                 functionReturnValue.RegDF.setNumeroInicial(int.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
 				functionReturnValue.RegDF.setNumeroFinal(int.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
 				functionReturnValue.RegDF.setCantidadCancelados(int.Parse(CommandData.getAnswerTagValue("CantidadCancelados")));
-				// These values also go through double.Parse in the current culture. Any malformed
+				// These values also go through double.Parse with the point separator. Any malformed
 				// value ends the call with a FormatException.
-				functionReturnValue.RegDF.setTotal(double.Parse(CommandData.getAnswerTagValue("Total")));
-				functionReturnValue.RegDF.setTotalExento(double.Parse(CommandData.getAnswerTagValue("TotalExento")));
-                functionReturnValue.RegDF.setTotalNoGravado(double.Parse(CommandData.getAnswerTagValue("TotalNoGravado")));
-                functionReturnValue.RegDF.setTotalGravado(double.Parse(CommandData.getAnswerTagValue("TotalGravado")));
-                functionReturnValue.RegDF.setTotalIVA(double.Parse(CommandData.getAnswerTagValue("TotalIVA")));
-                functionReturnValue.RegDF.setTotalTributos(double.Parse(CommandData.getAnswerTagValue("TotalTributos")));
-                functionReturnValue.RegDF.setAlicuotaIVA_1(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1")));
-                functionReturnValue.RegDF.setMontoIVA_1(double.Parse(CommandData.getAnswerTagValue("MontoIVA_1")));
-                functionReturnValue.RegDF.setAlicuotaIVA_2(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2")));
-                functionReturnValue.RegDF.setMontoIVA_2(double.Parse(CommandData.getAnswerTagValue("MontoIVA_2")));
-                functionReturnValue.RegDF.setAlicuotaIVA_3(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3")));
-                functionReturnValue.RegDF.setMontoIVA_3(double.Parse(CommandData.getAnswerTagValue("MontoIVA_3")));
-                functionReturnValue.RegDF.setAlicuotaIVA_4(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4")));
-                functionReturnValue.RegDF.setMontoIVA_4(double.Parse(CommandData.getAnswerTagValue("MontoIVA_4")));
-                functionReturnValue.RegDF.setAlicuotaIVA_5(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5")));
-                functionReturnValue.RegDF.setMontoIVA_5(double.Parse(CommandData.getAnswerTagValue("MontoIVA_5")));
-                functionReturnValue.RegDF.setAlicuotaIVA_6(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6")));
-                functionReturnValue.RegDF.setMontoIVA_6(double.Parse(CommandData.getAnswerTagValue("MontoIVA_6")));
-                functionReturnValue.RegDF.setAlicuotaIVA_7(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7")));
-                functionReturnValue.RegDF.setMontoIVA_7(double.Parse(CommandData.getAnswerTagValue("MontoIVA_7")));
-                functionReturnValue.RegDF.setAlicuotaIVA_8(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8")));
-                functionReturnValue.RegDF.setMontoIVA_8(double.Parse(CommandData.getAnswerTagValue("MontoIVA_8")));
-                functionReturnValue.RegDF.setAlicuotaIVA_9(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9")));
-                functionReturnValue.RegDF.setMontoIVA_9(double.Parse(CommandData.getAnswerTagValue("MontoIVA_9")));
-                functionReturnValue.RegDF.setAlicuotaIVA_10(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10")));
-                functionReturnValue.RegDF.setMontoIVA_10(double.Parse(CommandData.getAnswerTagValue("MontoIVA_10")));
+				functionReturnValue.RegDF.setTotal(double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegDF.setTotalExento(double.Parse(CommandData.getAnswerTagValue("TotalExento"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalNoGravado(double.Parse(CommandData.getAnswerTagValue("TotalNoGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalGravado(double.Parse(CommandData.getAnswerTagValue("TotalGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalIVA(double.Parse(CommandData.getAnswerTagValue("TotalIVA"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setTotalTributos(double.Parse(CommandData.getAnswerTagValue("TotalTributos"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_1(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_1(double.Parse(CommandData.getAnswerTagValue("MontoIVA_1"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_2(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_2(double.Parse(CommandData.getAnswerTagValue("MontoIVA_2"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_3(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_3(double.Parse(CommandData.getAnswerTagValue("MontoIVA_3"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_4(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_4(double.Parse(CommandData.getAnswerTagValue("MontoIVA_4"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_5(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_5(double.Parse(CommandData.getAnswerTagValue("MontoIVA_5"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_6(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_6(double.Parse(CommandData.getAnswerTagValue("MontoIVA_6"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_7(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_7(double.Parse(CommandData.getAnswerTagValue("MontoIVA_7"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_8(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_8(double.Parse(CommandData.getAnswerTagValue("MontoIVA_8"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_9(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_9(double.Parse(CommandData.getAnswerTagValue("MontoIVA_9"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setAlicuotaIVA_10(double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegDF.setMontoIVA_10(double.Parse(CommandData.getAnswerTagValue("MontoIVA_10"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo1(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo1")));
-                functionReturnValue.RegDF.setImporteTributo1(double.Parse(CommandData.getAnswerTagValue("ImporteTributo1")));
+                functionReturnValue.RegDF.setImporteTributo1(double.Parse(CommandData.getAnswerTagValue("ImporteTributo1"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo2(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo2")));
-                functionReturnValue.RegDF.setImporteTributo2(double.Parse(CommandData.getAnswerTagValue("ImporteTributo2")));
+                functionReturnValue.RegDF.setImporteTributo2(double.Parse(CommandData.getAnswerTagValue("ImporteTributo2"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo3(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo3")));
-                functionReturnValue.RegDF.setImporteTributo3(double.Parse(CommandData.getAnswerTagValue("ImporteTributo3")));
+                functionReturnValue.RegDF.setImporteTributo3(double.Parse(CommandData.getAnswerTagValue("ImporteTributo3"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo4(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo4")));
-                functionReturnValue.RegDF.setImporteTributo4(double.Parse(CommandData.getAnswerTagValue("ImporteTributo4")));
+                functionReturnValue.RegDF.setImporteTributo4(double.Parse(CommandData.getAnswerTagValue("ImporteTributo4"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo5(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo5")));
-                functionReturnValue.RegDF.setImporteTributo5(double.Parse(CommandData.getAnswerTagValue("ImporteTributo5")));
+                functionReturnValue.RegDF.setImporteTributo5(double.Parse(CommandData.getAnswerTagValue("ImporteTributo5"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo6(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo6")));
-                functionReturnValue.RegDF.setImporteTributo6(double.Parse(CommandData.getAnswerTagValue("ImporteTributo6")));
+                functionReturnValue.RegDF.setImporteTributo6(double.Parse(CommandData.getAnswerTagValue("ImporteTributo6"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo7(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo7")));
-                functionReturnValue.RegDF.setImporteTributo7(double.Parse(CommandData.getAnswerTagValue("ImporteTributo7")));
+                functionReturnValue.RegDF.setImporteTributo7(double.Parse(CommandData.getAnswerTagValue("ImporteTributo7"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo8(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo8")));
-                functionReturnValue.RegDF.setImporteTributo8(double.Parse(CommandData.getAnswerTagValue("ImporteTributo8")));
+                functionReturnValue.RegDF.setImporteTributo8(double.Parse(CommandData.getAnswerTagValue("ImporteTributo8"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo9(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo9")));
-                functionReturnValue.RegDF.setImporteTributo9(double.Parse(CommandData.getAnswerTagValue("ImporteTributo9")));
+                functionReturnValue.RegDF.setImporteTributo9(double.Parse(CommandData.getAnswerTagValue("ImporteTributo9"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo10(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo10")));
-                functionReturnValue.RegDF.setImporteTributo10(double.Parse(CommandData.getAnswerTagValue("ImporteTributo10")));
+                functionReturnValue.RegDF.setImporteTributo10(double.Parse(CommandData.getAnswerTagValue("ImporteTributo10"), CultureInfo.InvariantCulture));
                 functionReturnValue.RegDF.setCodigoTributo11(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo11")));
-                functionReturnValue.RegDF.setImporteTributo11(double.Parse(CommandData.getAnswerTagValue("ImporteTributo11")));
+                functionReturnValue.RegDF.setImporteTributo11(double.Parse(CommandData.getAnswerTagValue("ImporteTributo11"), CultureInfo.InvariantCulture));
 			}
 
 			if (functionReturnValue.getRegistro() == TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH)
@@ -496,7 +496,7 @@ namespace solrorix.argentina
                 functionReturnValue.RegDNFH.setCodigoComprobante(fromStringToTiposComprobante(CommandData.getAnswerTagValue("CodigoComprobante")));
                 functionReturnValue.RegDNFH.setNumeroInicial(int.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
 				functionReturnValue.RegDNFH.setNumeroFinal(int.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
-				functionReturnValue.RegDNFH.setTotal(double.Parse(CommandData.getAnswerTagValue("Total")));
+				functionReturnValue.RegDNFH.setTotal(double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
 			}
 
 			if (functionReturnValue.getRegistro() == TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH_NO_ACUM)
@@ -510,13 +510,13 @@ namespace solrorix.argentina
 			{
                 functionReturnValue.RegGlobal.setDF_CantidadCancelados(int.Parse(CommandData.getAnswerTagValue("DF_CantidadCancelados")));
 				functionReturnValue.RegGlobal.setDF_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
-				functionReturnValue.RegGlobal.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-				functionReturnValue.RegGlobal.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento")));
-                functionReturnValue.RegGlobal.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado")));
-                functionReturnValue.RegGlobal.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado")));
-                functionReturnValue.RegGlobal.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                functionReturnValue.RegGlobal.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
-				functionReturnValue.RegGlobal.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total")));
+				functionReturnValue.RegGlobal.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegGlobal.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                functionReturnValue.RegGlobal.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
+				functionReturnValue.RegGlobal.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total"), CultureInfo.InvariantCulture));
 			}
 		}
 		catch (DalralorException e)

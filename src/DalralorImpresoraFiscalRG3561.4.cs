@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace solrorix.argentina
 {
@@ -32,78 +33,77 @@ namespace solrorix.argentina
                 if (RespuestaComando.getRegistro() == DalralorImpresoraFiscalRG3561.TiposDeRegistroInforme.REGISTRO_DETALLADO_DF)
                 {
                     RespuestaComando.RegDF.setCodigoComprobante(fromStringToTiposComprobante(CommandData.getAnswerTagValue("CodigoComprobante")));
-                    // Int32.Parse and Double.Parse take the current thread culture. A Total of
-                    // "1234.50" reads as 1234.5 only where '.' is the decimal separator. Where ','
-                    // is the separator, that text reads as 123450. The FormatException or
+                    // Double.Parse takes the invariant culture, so a Total of "1234.50" reads as
+                    // 1234.5 whatever the machine's decimal separator. The FormatException or
                     // OverflowException these calls raise is not a DalralorException, so it passes
                     // the catch below unwrapped.
                     RespuestaComando.RegDF.setNumeroInicial(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
                     RespuestaComando.RegDF.setNumeroFinal(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
                     RespuestaComando.RegDF.setCantidadCancelados(System.Int32.Parse(CommandData.getAnswerTagValue("CantidadCancelados")));
-                    RespuestaComando.RegDF.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total")));
-                    RespuestaComando.RegDF.setTotalExento(System.Double.Parse(CommandData.getAnswerTagValue("TotalExento")));
-                    RespuestaComando.RegDF.setTotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalNoGravado")));
-                    RespuestaComando.RegDF.setTotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalGravado")));
-                    RespuestaComando.RegDF.setTotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("TotalIVA")));
-                    RespuestaComando.RegDF.setTotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("TotalTributos")));
+                    RespuestaComando.RegDF.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalExento(System.Double.Parse(CommandData.getAnswerTagValue("TotalExento"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalNoGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("TotalIVA"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("TotalTributos"), CultureInfo.InvariantCulture));
                     // The ten VAT slots are read by fixed tag names, with rate, VAT amount and net
                     // amount for each slot. Every tag must be present and numeric. The first bad
                     // one aborts the whole call, and no partial response is returned.
-                    RespuestaComando.RegDF.setAlicuotaIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1")));
-                    RespuestaComando.RegDF.setMontoIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_1")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_1")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2")));
-                    RespuestaComando.RegDF.setMontoIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_2")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_2")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3")));
-                    RespuestaComando.RegDF.setMontoIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_3")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_3")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4")));
-                    RespuestaComando.RegDF.setMontoIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_4")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_4")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5")));
-                    RespuestaComando.RegDF.setMontoIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_5")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_5")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6")));
-                    RespuestaComando.RegDF.setMontoIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_6")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_6")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7")));
-                    RespuestaComando.RegDF.setMontoIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_7")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_7")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8")));
-                    RespuestaComando.RegDF.setMontoIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_8")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_8")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9")));
-                    RespuestaComando.RegDF.setMontoIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_9")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_9")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10")));
-                    RespuestaComando.RegDF.setMontoIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_10")));
-                    RespuestaComando.RegDF.setMontoNetoSinIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_10")));
+                    RespuestaComando.RegDF.setAlicuotaIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_1"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_1"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_2"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_2"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_3"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_3"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_4"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_4"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_5"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_5"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_6"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_6"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_7"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_7"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_8"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_8"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_9"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_9"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_10"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoNetoSinIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoNetoSinIVA_10"), CultureInfo.InvariantCulture));
                     // Each CodigoTributo n pairs with the ImporteTributo n of the same number. The
                     // code goes through fromStringToTiposTributos, and the amount goes through
                     // Double.Parse.
                     RespuestaComando.RegDF.setCodigoTributo1(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo1")));
-                    RespuestaComando.RegDF.setImporteTributo1(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo1")));
+                    RespuestaComando.RegDF.setImporteTributo1(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo1"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo2(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo2")));
-                    RespuestaComando.RegDF.setImporteTributo2(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo2")));
+                    RespuestaComando.RegDF.setImporteTributo2(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo2"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo3(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo3")));
-                    RespuestaComando.RegDF.setImporteTributo3(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo3")));
+                    RespuestaComando.RegDF.setImporteTributo3(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo3"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo4(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo4")));
-                    RespuestaComando.RegDF.setImporteTributo4(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo4")));
+                    RespuestaComando.RegDF.setImporteTributo4(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo4"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo5(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo5")));
-                    RespuestaComando.RegDF.setImporteTributo5(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo5")));
+                    RespuestaComando.RegDF.setImporteTributo5(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo5"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo6(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo6")));
-                    RespuestaComando.RegDF.setImporteTributo6(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo6")));
+                    RespuestaComando.RegDF.setImporteTributo6(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo6"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo7(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo7")));
-                    RespuestaComando.RegDF.setImporteTributo7(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo7")));
+                    RespuestaComando.RegDF.setImporteTributo7(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo7"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo8(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo8")));
-                    RespuestaComando.RegDF.setImporteTributo8(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo8")));
+                    RespuestaComando.RegDF.setImporteTributo8(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo8"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo9(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo9")));
-                    RespuestaComando.RegDF.setImporteTributo9(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo9")));
+                    RespuestaComando.RegDF.setImporteTributo9(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo9"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo10(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo10")));
-                    RespuestaComando.RegDF.setImporteTributo10(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo10")));
+                    RespuestaComando.RegDF.setImporteTributo10(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo10"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo11(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo11")));
-                    RespuestaComando.RegDF.setImporteTributo11(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo11")));
+                    RespuestaComando.RegDF.setImporteTributo11(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo11"), CultureInfo.InvariantCulture));
                 }
                 if (RespuestaComando.getRegistro() == DalralorImpresoraFiscalRG3561.TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH)
                 {
@@ -112,7 +112,7 @@ namespace solrorix.argentina
                     RespuestaComando.RegDNFH.setCodigoComprobante(fromStringToTiposComprobante(CommandData.getAnswerTagValue("CodigoComprobante")));
                     RespuestaComando.RegDNFH.setNumeroInicial(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
                     RespuestaComando.RegDNFH.setNumeroFinal(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
-                    RespuestaComando.RegDNFH.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total")));
+                    RespuestaComando.RegDNFH.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
                 }
                 if (RespuestaComando.getRegistro() == DalralorImpresoraFiscalRG3561.TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH_NO_ACUM)
                 {
@@ -128,13 +128,13 @@ namespace solrorix.argentina
                     // names read in the other blocks do not apply here.
                     RespuestaComando.RegGlobal.setDF_CantidadCancelados(System.Int32.Parse(CommandData.getAnswerTagValue("DF_CantidadCancelados")));
                     RespuestaComando.RegGlobal.setDF_CantidadEmitidos(System.Int32.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
-                    RespuestaComando.RegGlobal.setDF_Total(System.Double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-                    RespuestaComando.RegGlobal.setDF_TotalExento(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalExento")));
-                    RespuestaComando.RegGlobal.setDF_TotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado")));
-                    RespuestaComando.RegGlobal.setDF_TotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado")));
-                    RespuestaComando.RegGlobal.setDF_TotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                    RespuestaComando.RegGlobal.setDF_TotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
-                    RespuestaComando.RegGlobal.setDNFH_Total(System.Double.Parse(CommandData.getAnswerTagValue("DNFH_Total")));
+                    RespuestaComando.RegGlobal.setDF_Total(System.Double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalExento(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalExento"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDNFH_Total(System.Double.Parse(CommandData.getAnswerTagValue("DNFH_Total"), CultureInfo.InvariantCulture));
                 }
             }
             catch (DalralorException exception)
@@ -172,64 +172,64 @@ namespace solrorix.argentina
                     RespuestaComando.RegDF.setNumeroInicial(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
                     RespuestaComando.RegDF.setNumeroFinal(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
                     RespuestaComando.RegDF.setCantidadCancelados(System.Int32.Parse(CommandData.getAnswerTagValue("CantidadCancelados")));
-                    RespuestaComando.RegDF.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total")));
-                    RespuestaComando.RegDF.setTotalExento(System.Double.Parse(CommandData.getAnswerTagValue("TotalExento")));
-                    RespuestaComando.RegDF.setTotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalNoGravado")));
-                    RespuestaComando.RegDF.setTotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalGravado")));
-                    RespuestaComando.RegDF.setTotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("TotalIVA")));
-                    RespuestaComando.RegDF.setTotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("TotalTributos")));
+                    RespuestaComando.RegDF.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalExento(System.Double.Parse(CommandData.getAnswerTagValue("TotalExento"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalNoGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("TotalGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("TotalIVA"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setTotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("TotalTributos"), CultureInfo.InvariantCulture));
                     // Here each VAT slot is read as rate and VAT amount only. No MontoNetoSinIVA_n
                     // tag is read, which differs from ConsultarAcumuladosComprobante. Keep this in
                     // mind before sharing one parser between the two methods.
-                    RespuestaComando.RegDF.setAlicuotaIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1")));
-                    RespuestaComando.RegDF.setMontoIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_1")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2")));
-                    RespuestaComando.RegDF.setMontoIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_2")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3")));
-                    RespuestaComando.RegDF.setMontoIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_3")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4")));
-                    RespuestaComando.RegDF.setMontoIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_4")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5")));
-                    RespuestaComando.RegDF.setMontoIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_5")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6")));
-                    RespuestaComando.RegDF.setMontoIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_6")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7")));
-                    RespuestaComando.RegDF.setMontoIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_7")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8")));
-                    RespuestaComando.RegDF.setMontoIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_8")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9")));
-                    RespuestaComando.RegDF.setMontoIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_9")));
-                    RespuestaComando.RegDF.setAlicuotaIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10")));
-                    RespuestaComando.RegDF.setMontoIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_10")));
+                    RespuestaComando.RegDF.setAlicuotaIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_1"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_1(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_1"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_2"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_2(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_2"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_3"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_3(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_3"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_4"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_4(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_4"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_5"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_5(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_5"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_6"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_6(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_6"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_7"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_7(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_7"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_8"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_8(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_8"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_9"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_9(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_9"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setAlicuotaIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("AlicuotaIVA_10"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegDF.setMontoIVA_10(System.Double.Parse(CommandData.getAnswerTagValue("MontoIVA_10"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo1(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo1")));
-                    RespuestaComando.RegDF.setImporteTributo1(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo1")));
+                    RespuestaComando.RegDF.setImporteTributo1(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo1"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo2(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo2")));
-                    RespuestaComando.RegDF.setImporteTributo2(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo2")));
+                    RespuestaComando.RegDF.setImporteTributo2(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo2"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo3(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo3")));
-                    RespuestaComando.RegDF.setImporteTributo3(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo3")));
+                    RespuestaComando.RegDF.setImporteTributo3(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo3"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo4(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo4")));
-                    RespuestaComando.RegDF.setImporteTributo4(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo4")));
+                    RespuestaComando.RegDF.setImporteTributo4(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo4"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo5(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo5")));
-                    RespuestaComando.RegDF.setImporteTributo5(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo5")));
+                    RespuestaComando.RegDF.setImporteTributo5(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo5"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo6(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo6")));
-                    RespuestaComando.RegDF.setImporteTributo6(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo6")));
+                    RespuestaComando.RegDF.setImporteTributo6(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo6"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo7(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo7")));
-                    RespuestaComando.RegDF.setImporteTributo7(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo7")));
+                    RespuestaComando.RegDF.setImporteTributo7(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo7"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo8(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo8")));
-                    RespuestaComando.RegDF.setImporteTributo8(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo8")));
+                    RespuestaComando.RegDF.setImporteTributo8(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo8"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo9(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo9")));
-                    RespuestaComando.RegDF.setImporteTributo9(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo9")));
+                    RespuestaComando.RegDF.setImporteTributo9(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo9"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo10(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo10")));
-                    RespuestaComando.RegDF.setImporteTributo10(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo10")));
+                    RespuestaComando.RegDF.setImporteTributo10(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo10"), CultureInfo.InvariantCulture));
                     RespuestaComando.RegDF.setCodigoTributo11(fromStringToTiposTributos(CommandData.getAnswerTagValue("CodigoTributo11")));
-                    RespuestaComando.RegDF.setImporteTributo11(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo11")));
+                    RespuestaComando.RegDF.setImporteTributo11(System.Double.Parse(CommandData.getAnswerTagValue("ImporteTributo11"), CultureInfo.InvariantCulture));
                 }
                 if (RespuestaComando.getRegistro() == DalralorImpresoraFiscalRG3561.TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH)
                 {
                     RespuestaComando.RegDNFH.setCodigoComprobante(fromStringToTiposComprobante(CommandData.getAnswerTagValue("CodigoComprobante")));
                     RespuestaComando.RegDNFH.setNumeroInicial(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroInicial")));
                     RespuestaComando.RegDNFH.setNumeroFinal(System.Int32.Parse(CommandData.getAnswerTagValue("NumeroFinal")));
-                    RespuestaComando.RegDNFH.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total")));
+                    RespuestaComando.RegDNFH.setTotal(System.Double.Parse(CommandData.getAnswerTagValue("Total"), CultureInfo.InvariantCulture));
                 }
                 if (RespuestaComando.getRegistro() == DalralorImpresoraFiscalRG3561.TiposDeRegistroInforme.REGISTRO_DETALLADO_DNFH_NO_ACUM)
                 {
@@ -241,13 +241,13 @@ namespace solrorix.argentina
                 {
                     RespuestaComando.RegGlobal.setDF_CantidadCancelados(System.Int32.Parse(CommandData.getAnswerTagValue("DF_CantidadCancelados")));
                     RespuestaComando.RegGlobal.setDF_CantidadEmitidos(System.Int32.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
-                    RespuestaComando.RegGlobal.setDF_Total(System.Double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-                    RespuestaComando.RegGlobal.setDF_TotalExento(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalExento")));
-                    RespuestaComando.RegGlobal.setDF_TotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado")));
-                    RespuestaComando.RegGlobal.setDF_TotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado")));
-                    RespuestaComando.RegGlobal.setDF_TotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                    RespuestaComando.RegGlobal.setDF_TotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
-                    RespuestaComando.RegGlobal.setDNFH_Total(System.Double.Parse(CommandData.getAnswerTagValue("DNFH_Total")));
+                    RespuestaComando.RegGlobal.setDF_Total(System.Double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalExento(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalExento"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalNoGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalGravado(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalIVA(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDF_TotalTributos(System.Double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
+                    RespuestaComando.RegGlobal.setDNFH_Total(System.Double.Parse(CommandData.getAnswerTagValue("DNFH_Total"), CultureInfo.InvariantCulture));
                 }
             }
             catch (DalralorException exception)
@@ -493,7 +493,7 @@ namespace solrorix.argentina
 
         /// <summary>
         /// Maps a date range to the first and last Zeta numbers. Both are read with Int32.Parse, so
-        /// the culture and exception rules noted in ConsultarAcumuladosComprobante apply.
+        /// the exception rules noted in ConsultarAcumuladosComprobante apply.
         /// </summary>
         public RespuestaObtenerRangoZetasPorFechas ObtenerRangoZetasPorFechas(
             System.DateTime FechaInicial, System.DateTime FechaFinal)

@@ -125,31 +125,31 @@ namespace solrorix.argentina
 
                 respuesta = new RespuestaConsultarInformacionAritmetica();
 
-                // Each amount is parsed with Double.Parse and the current thread culture, so the
-                // decimal separator expected depends on the machine running this code.
-                respuesta.setCantidad(Double.Parse(CommandData.getAnswerTagValue("Cantidad")));
-                respuesta.setPrecioUnitarioBase(Double.Parse(CommandData.getAnswerTagValue("PrecioUnitarioBase")));
-                respuesta.setPrecioUnitarioTotal(Double.Parse(CommandData.getAnswerTagValue("PrecioUnitarioTotal")));
+                // Each amount is parsed with Double.Parse and the invariant culture, so the
+                // printer's point is the decimal separator on any machine.
+                respuesta.setCantidad(Double.Parse(CommandData.getAnswerTagValue("Cantidad"), CultureInfo.InvariantCulture));
+                respuesta.setPrecioUnitarioBase(Double.Parse(CommandData.getAnswerTagValue("PrecioUnitarioBase"), CultureInfo.InvariantCulture));
+                respuesta.setPrecioUnitarioTotal(Double.Parse(CommandData.getAnswerTagValue("PrecioUnitarioTotal"), CultureInfo.InvariantCulture));
 
                 // CondicionIVA comes back as text and is mapped to the enum by
                 // fromStringToCondicionesIVA before it is stored.
                 respuesta.setCondicionIVA(fromStringToCondicionesIVA(CommandData.getAnswerTagValue("CondicionIVA")));
 
-                respuesta.setTasaIVA(Double.Parse(CommandData.getAnswerTagValue("TasaIVA")));
-                respuesta.setMontoIVA(Double.Parse(CommandData.getAnswerTagValue("MontoIVA")));
-                respuesta.setMontoImpuestosInternos(Double.Parse(CommandData.getAnswerTagValue("MontoImpuestosInternos")));
+                respuesta.setTasaIVA(Double.Parse(CommandData.getAnswerTagValue("TasaIVA"), CultureInfo.InvariantCulture));
+                respuesta.setMontoIVA(Double.Parse(CommandData.getAnswerTagValue("MontoIVA"), CultureInfo.InvariantCulture));
+                respuesta.setMontoImpuestosInternos(Double.Parse(CommandData.getAnswerTagValue("MontoImpuestosInternos"), CultureInfo.InvariantCulture));
                 // ImpuestosInternosFijos arrives as a yes or no tag and is converted with
                 // fromStringToSiNo.
                 respuesta.setImpuestosInternosFijos(fromStringToSiNo(CommandData.getAnswerTagValue("ImpuestosInternosFijos")));
-                respuesta.setMontoBase(Double.Parse(CommandData.getAnswerTagValue("MontoBase")));
-                respuesta.setMontoTotal(Double.Parse(CommandData.getAnswerTagValue("MontoTotal")));
+                respuesta.setMontoBase(Double.Parse(CommandData.getAnswerTagValue("MontoBase"), CultureInfo.InvariantCulture));
+                respuesta.setMontoTotal(Double.Parse(CommandData.getAnswerTagValue("MontoTotal"), CultureInfo.InvariantCulture));
 
                 // The Impreso fields hold the amounts as printed on paper, kept separately from
                 // the computed amounts read above.
-                respuesta.setMontoIVAImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoIVAImpreso")));
-                respuesta.setMontoImpuestosInternosImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoImpuestosInternosImpreso")));
-                respuesta.setMontoBaseImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoBaseImpreso")));
-                respuesta.setMontoTotalImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoTotalImpreso")));
+                respuesta.setMontoIVAImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoIVAImpreso"), CultureInfo.InvariantCulture));
+                respuesta.setMontoImpuestosInternosImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoImpuestosInternosImpreso"), CultureInfo.InvariantCulture));
+                respuesta.setMontoBaseImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoBaseImpreso"), CultureInfo.InvariantCulture));
+                respuesta.setMontoTotalImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoTotalImpreso"), CultureInfo.InvariantCulture));
             }
             catch (DalralorException hex)
             {
@@ -551,16 +551,15 @@ namespace solrorix.argentina
 
                 CommandData.beginCommand(comandName_);
                 CommandData.addCommandField("Descripcion", Descripcion);
-                // Numeric fields go through Convert.ToString, which formats with the current
-                // culture, so 1.5 becomes "1,5" on a machine that uses a comma as the decimal
-                // separator.
-                CommandData.addCommandField("Cantidad", Convert.ToString(Cantidad));
-                CommandData.addCommandField("PrecioUnitario", Convert.ToString(PrecioUnitario));
+                // Amounts go through Convert.ToString with the invariant culture, so 1.5
+                // is sent as "1.5" even on a machine that uses a comma as the decimal separator.
+                CommandData.addCommandField("Cantidad", Convert.ToString(Cantidad, CultureInfo.InvariantCulture));
+                CommandData.addCommandField("PrecioUnitario", Convert.ToString(PrecioUnitario, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("CondicionIVA", fromCondicionesIVAToString(CondicionIVA));
-                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA));
+                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("OperacionMonto", fromModosDeMontoToString(OperacionMonto));
                 CommandData.addCommandField("TipoImpuestoInterno", fromModosDeImpuestosInternosToString(TipoImpuestoInterno));
-                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno));
+                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("ModoBaseTotal", fromModosDePrecioToString(ModoBaseTotal));
                 CommandData.addCommandField("UnidadReferencia", Convert.ToString(UnidadReferencia));
@@ -608,18 +607,18 @@ namespace solrorix.argentina
                 sendCommand();
                 respuesta = new RespuestaConsultarSubtotal();
 
-                respuesta.setCantidadItems(Double.Parse(CommandData.getAnswerTagValue("CantidadItems")));
-                respuesta.setSubtotal(Double.Parse(CommandData.getAnswerTagValue("Subtotal")));
-                respuesta.setMontoIVA(Double.Parse(CommandData.getAnswerTagValue("MontoIVA")));
-                respuesta.setMontoPagado(Double.Parse(CommandData.getAnswerTagValue("MontoPagado")));
-                respuesta.setMontoOtrosTributos(Double.Parse(CommandData.getAnswerTagValue("MontoOtrosTributos")));
-                respuesta.setMontoImpInternos(Double.Parse(CommandData.getAnswerTagValue("MontoImpInternos")));
-                respuesta.setMontoBase(Double.Parse(CommandData.getAnswerTagValue("MontoBase")));
+                respuesta.setCantidadItems(Double.Parse(CommandData.getAnswerTagValue("CantidadItems"), CultureInfo.InvariantCulture));
+                respuesta.setSubtotal(Double.Parse(CommandData.getAnswerTagValue("Subtotal"), CultureInfo.InvariantCulture));
+                respuesta.setMontoIVA(Double.Parse(CommandData.getAnswerTagValue("MontoIVA"), CultureInfo.InvariantCulture));
+                respuesta.setMontoPagado(Double.Parse(CommandData.getAnswerTagValue("MontoPagado"), CultureInfo.InvariantCulture));
+                respuesta.setMontoOtrosTributos(Double.Parse(CommandData.getAnswerTagValue("MontoOtrosTributos"), CultureInfo.InvariantCulture));
+                respuesta.setMontoImpInternos(Double.Parse(CommandData.getAnswerTagValue("MontoImpInternos"), CultureInfo.InvariantCulture));
+                respuesta.setMontoBase(Double.Parse(CommandData.getAnswerTagValue("MontoBase"), CultureInfo.InvariantCulture));
 
                 // AjusteRedondeo is reported only from protocol version 1.
                 if (currentProtocolVersion >= 1)
                 {
-                    respuesta.setAjusteRedondeo(Double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo")));
+                    respuesta.setAjusteRedondeo(Double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo"), CultureInfo.InvariantCulture));
                 }
             }
             catch (DalralorException hex)
@@ -651,7 +650,7 @@ namespace solrorix.argentina
 
                 CommandData.beginCommand(comandName_);
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("Monto", Convert.ToString(Monto));
+                CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("Operacion", fromModosDePagoToString(Operacion));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("DescripcionAdicional", DescripcionAdicional);
@@ -672,7 +671,7 @@ namespace solrorix.argentina
                 respuesta = new RespuestaImprimirPago();
 
                 // Saldo is the amount still owed after this payment, as reported by the printer.
-                respuesta.setSaldo(Double.Parse(CommandData.getAnswerTagValue("Saldo")));
+                respuesta.setSaldo(Double.Parse(CommandData.getAnswerTagValue("Saldo"), CultureInfo.InvariantCulture));
             }
             catch (DalralorException hex)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace solrorix.argentina{
 public partial class DalralorImpresoraFiscalRG3561
@@ -49,101 +50,101 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegDF.setCantidadCancelados( int.Parse( CommandData.getAnswerTagValue( "CantidadCancelados" ) ) );
 
-			outResponse.RegDF.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ) ) );
+			outResponse.RegDF.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalExento( double.Parse( CommandData.getAnswerTagValue( "TotalExento" ) ) );
+			outResponse.RegDF.setTotalExento( double.Parse( CommandData.getAnswerTagValue( "TotalExento" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "TotalNoGravado" ) ) );
+			outResponse.RegDF.setTotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "TotalNoGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalGravado( double.Parse( CommandData.getAnswerTagValue( "TotalGravado" ) ) );
+			outResponse.RegDF.setTotalGravado( double.Parse( CommandData.getAnswerTagValue( "TotalGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalIVA( double.Parse( CommandData.getAnswerTagValue( "TotalIVA" ) ) );
+			outResponse.RegDF.setTotalIVA( double.Parse( CommandData.getAnswerTagValue( "TotalIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalTributos( double.Parse( CommandData.getAnswerTagValue( "TotalTributos" ) ) );
+			outResponse.RegDF.setTotalTributos( double.Parse( CommandData.getAnswerTagValue( "TotalTributos" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_1( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_1" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_1( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_1" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_1( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_1" ) ) );
+			outResponse.RegDF.setMontoIVA_1( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_1" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_2( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_2" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_2( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_2" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_2( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_2" ) ) );
+			outResponse.RegDF.setMontoIVA_2( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_2" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_3( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_3" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_3( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_3" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_3( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_3" ) ) );
+			outResponse.RegDF.setMontoIVA_3( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_3" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_4( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_4" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_4( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_4" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_4( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_4" ) ) );
+			outResponse.RegDF.setMontoIVA_4( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_4" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_5( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_5" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_5( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_5" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_5( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_5" ) ) );
+			outResponse.RegDF.setMontoIVA_5( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_5" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_6( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_6" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_6( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_6" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_6( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_6" ) ) );
+			outResponse.RegDF.setMontoIVA_6( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_6" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_7( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_7" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_7( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_7" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_7( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_7" ) ) );
+			outResponse.RegDF.setMontoIVA_7( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_7" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_8( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_8" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_8( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_8" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_8( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_8" ) ) );
+			outResponse.RegDF.setMontoIVA_8( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_8" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_9( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_9" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_9( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_9" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_9( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_9" ) ) );
+			outResponse.RegDF.setMontoIVA_9( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_9" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_10( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_10" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_10( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_10" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_10( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_10" ) ) );
+			outResponse.RegDF.setMontoIVA_10( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_10" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo1( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo1" ) ) );
 
-			outResponse.RegDF.setImporteTributo1( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo1" ) ) );
+			outResponse.RegDF.setImporteTributo1( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo1" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo2( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo2" ) ) );
 
-			outResponse.RegDF.setImporteTributo2( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo2" ) ) );
+			outResponse.RegDF.setImporteTributo2( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo2" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo3( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo3" ) ) );
 
-			outResponse.RegDF.setImporteTributo3( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo3" ) ) );
+			outResponse.RegDF.setImporteTributo3( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo3" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo4( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo4" ) ) );
 
-			outResponse.RegDF.setImporteTributo4( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo4" ) ) );
+			outResponse.RegDF.setImporteTributo4( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo4" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo5( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo5" ) ) );
 
-			outResponse.RegDF.setImporteTributo5( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo5" ) ) );
+			outResponse.RegDF.setImporteTributo5( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo5" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo6( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo6" ) ) );
 
-			outResponse.RegDF.setImporteTributo6( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo6" ) ) );
+			outResponse.RegDF.setImporteTributo6( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo6" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo7( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo7" ) ) );
 
-			outResponse.RegDF.setImporteTributo7( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo7" ) ) );
+			outResponse.RegDF.setImporteTributo7( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo7" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo8( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo8" ) ) );
 
-			outResponse.RegDF.setImporteTributo8( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo8" ) ) );
+			outResponse.RegDF.setImporteTributo8( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo8" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo9( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo9" ) ) );
 
-			outResponse.RegDF.setImporteTributo9( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo9" ) ) );
+			outResponse.RegDF.setImporteTributo9( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo9" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo10( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo10" ) ) );
 
-			outResponse.RegDF.setImporteTributo10( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo10" ) ) );
+			outResponse.RegDF.setImporteTributo10( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo10" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo11( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo11" ) ) );
 
-			outResponse.RegDF.setImporteTributo11( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo11" ) ) );
+			outResponse.RegDF.setImporteTributo11( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo11" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -157,7 +158,7 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegDNFH.setNumeroFinal( int.Parse( CommandData.getAnswerTagValue( "NumeroFinal" ) ) );
 
-			outResponse.RegDNFH.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ) ) );
+			outResponse.RegDNFH.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -179,19 +180,19 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegGlobal.setDF_CantidadEmitidos( int.Parse( CommandData.getAnswerTagValue( "DF_CantidadEmitidos" ) ) );
 
-			outResponse.RegGlobal.setDF_Total( double.Parse( CommandData.getAnswerTagValue( "DF_Total" ) ) );
+			outResponse.RegGlobal.setDF_Total( double.Parse( CommandData.getAnswerTagValue( "DF_Total" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalExento( double.Parse( CommandData.getAnswerTagValue( "DF_TotalExento" ) ) );
+			outResponse.RegGlobal.setDF_TotalExento( double.Parse( CommandData.getAnswerTagValue( "DF_TotalExento" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalNoGravado" ) ) );
+			outResponse.RegGlobal.setDF_TotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalNoGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalGravado" ) ) );
+			outResponse.RegGlobal.setDF_TotalGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalIVA( double.Parse( CommandData.getAnswerTagValue( "DF_TotalIVA" ) ) );
+			outResponse.RegGlobal.setDF_TotalIVA( double.Parse( CommandData.getAnswerTagValue( "DF_TotalIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalTributos( double.Parse( CommandData.getAnswerTagValue( "DF_TotalTributos" ) ) );
+			outResponse.RegGlobal.setDF_TotalTributos( double.Parse( CommandData.getAnswerTagValue( "DF_TotalTributos" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDNFH_Total( double.Parse( CommandData.getAnswerTagValue( "DNFH_Total" ) ) );
+			outResponse.RegGlobal.setDNFH_Total( double.Parse( CommandData.getAnswerTagValue( "DNFH_Total" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -231,101 +232,101 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegDF.setCantidadCancelados( int.Parse( CommandData.getAnswerTagValue( "CantidadCancelados" ) ) );
 
-			outResponse.RegDF.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ) ) );
+			outResponse.RegDF.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalExento( double.Parse( CommandData.getAnswerTagValue( "TotalExento" ) ) );
+			outResponse.RegDF.setTotalExento( double.Parse( CommandData.getAnswerTagValue( "TotalExento" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "TotalNoGravado" ) ) );
+			outResponse.RegDF.setTotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "TotalNoGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalGravado( double.Parse( CommandData.getAnswerTagValue( "TotalGravado" ) ) );
+			outResponse.RegDF.setTotalGravado( double.Parse( CommandData.getAnswerTagValue( "TotalGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalIVA( double.Parse( CommandData.getAnswerTagValue( "TotalIVA" ) ) );
+			outResponse.RegDF.setTotalIVA( double.Parse( CommandData.getAnswerTagValue( "TotalIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setTotalTributos( double.Parse( CommandData.getAnswerTagValue( "TotalTributos" ) ) );
+			outResponse.RegDF.setTotalTributos( double.Parse( CommandData.getAnswerTagValue( "TotalTributos" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_1( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_1" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_1( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_1" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_1( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_1" ) ) );
+			outResponse.RegDF.setMontoIVA_1( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_1" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_2( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_2" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_2( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_2" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_2( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_2" ) ) );
+			outResponse.RegDF.setMontoIVA_2( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_2" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_3( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_3" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_3( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_3" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_3( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_3" ) ) );
+			outResponse.RegDF.setMontoIVA_3( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_3" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_4( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_4" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_4( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_4" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_4( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_4" ) ) );
+			outResponse.RegDF.setMontoIVA_4( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_4" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_5( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_5" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_5( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_5" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_5( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_5" ) ) );
+			outResponse.RegDF.setMontoIVA_5( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_5" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_6( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_6" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_6( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_6" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_6( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_6" ) ) );
+			outResponse.RegDF.setMontoIVA_6( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_6" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_7( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_7" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_7( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_7" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_7( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_7" ) ) );
+			outResponse.RegDF.setMontoIVA_7( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_7" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_8( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_8" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_8( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_8" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_8( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_8" ) ) );
+			outResponse.RegDF.setMontoIVA_8( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_8" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_9( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_9" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_9( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_9" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_9( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_9" ) ) );
+			outResponse.RegDF.setMontoIVA_9( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_9" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setAlicuotaIVA_10( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_10" ) ) );
+			outResponse.RegDF.setAlicuotaIVA_10( double.Parse( CommandData.getAnswerTagValue( "AlicuotaIVA_10" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegDF.setMontoIVA_10( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_10" ) ) );
+			outResponse.RegDF.setMontoIVA_10( double.Parse( CommandData.getAnswerTagValue( "MontoIVA_10" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo1( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo1" ) ) );
 
-			outResponse.RegDF.setImporteTributo1( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo1" ) ) );
+			outResponse.RegDF.setImporteTributo1( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo1" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo2( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo2" ) ) );
 
-			outResponse.RegDF.setImporteTributo2( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo2" ) ) );
+			outResponse.RegDF.setImporteTributo2( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo2" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo3( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo3" ) ) );
 
-			outResponse.RegDF.setImporteTributo3( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo3" ) ) );
+			outResponse.RegDF.setImporteTributo3( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo3" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo4( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo4" ) ) );
 
-			outResponse.RegDF.setImporteTributo4( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo4" ) ) );
+			outResponse.RegDF.setImporteTributo4( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo4" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo5( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo5" ) ) );
 
-			outResponse.RegDF.setImporteTributo5( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo5" ) ) );
+			outResponse.RegDF.setImporteTributo5( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo5" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo6( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo6" ) ) );
 
-			outResponse.RegDF.setImporteTributo6( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo6" ) ) );
+			outResponse.RegDF.setImporteTributo6( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo6" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo7( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo7" ) ) );
 
-			outResponse.RegDF.setImporteTributo7( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo7" ) ) );
+			outResponse.RegDF.setImporteTributo7( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo7" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo8( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo8" ) ) );
 
-			outResponse.RegDF.setImporteTributo8( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo8" ) ) );
+			outResponse.RegDF.setImporteTributo8( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo8" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo9( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo9" ) ) );
 
-			outResponse.RegDF.setImporteTributo9( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo9" ) ) );
+			outResponse.RegDF.setImporteTributo9( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo9" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo10( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo10" ) ) );
 
-			outResponse.RegDF.setImporteTributo10( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo10" ) ) );
+			outResponse.RegDF.setImporteTributo10( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo10" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.RegDF.setCodigoTributo11( fromStringToTiposTributos( CommandData.getAnswerTagValue( "CodigoTributo11" ) ) );
 
-			outResponse.RegDF.setImporteTributo11( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo11" ) ) );
+			outResponse.RegDF.setImporteTributo11( double.Parse( CommandData.getAnswerTagValue( "ImporteTributo11" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -337,7 +338,7 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegDNFH.setNumeroFinal( int.Parse( CommandData.getAnswerTagValue( "NumeroFinal" ) ) );
 
-			outResponse.RegDNFH.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ) ) );
+			outResponse.RegDNFH.setTotal( double.Parse( CommandData.getAnswerTagValue( "Total" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -357,19 +358,19 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.RegGlobal.setDF_CantidadEmitidos( int.Parse( CommandData.getAnswerTagValue( "DF_CantidadEmitidos" ) ) );
 
-			outResponse.RegGlobal.setDF_Total( double.Parse( CommandData.getAnswerTagValue( "DF_Total" ) ) );
+			outResponse.RegGlobal.setDF_Total( double.Parse( CommandData.getAnswerTagValue( "DF_Total" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalExento( double.Parse( CommandData.getAnswerTagValue( "DF_TotalExento" ) ) );
+			outResponse.RegGlobal.setDF_TotalExento( double.Parse( CommandData.getAnswerTagValue( "DF_TotalExento" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalNoGravado" ) ) );
+			outResponse.RegGlobal.setDF_TotalNoGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalNoGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalGravado" ) ) );
+			outResponse.RegGlobal.setDF_TotalGravado( double.Parse( CommandData.getAnswerTagValue( "DF_TotalGravado" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalIVA( double.Parse( CommandData.getAnswerTagValue( "DF_TotalIVA" ) ) );
+			outResponse.RegGlobal.setDF_TotalIVA( double.Parse( CommandData.getAnswerTagValue( "DF_TotalIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDF_TotalTributos( double.Parse( CommandData.getAnswerTagValue( "DF_TotalTributos" ) ) );
+			outResponse.RegGlobal.setDF_TotalTributos( double.Parse( CommandData.getAnswerTagValue( "DF_TotalTributos" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.RegGlobal.setDNFH_Total( double.Parse( CommandData.getAnswerTagValue( "DNFH_Total" ) ) );
+			outResponse.RegGlobal.setDNFH_Total( double.Parse( CommandData.getAnswerTagValue( "DNFH_Total" ), CultureInfo.InvariantCulture ) );
 
 			}
 
@@ -566,35 +567,35 @@ public partial class DalralorImpresoraFiscalRG3561
 			// The parsed values and the Impreso values are kept side by side, so the computed
 			// amounts and the printed amounts can be compared. Each must be a number, or
 			// double.Parse throws outside the DalralorException handler.
-			outResponse.setCantidad( double.Parse( CommandData.getAnswerTagValue( "Cantidad" ) ) );
+			outResponse.setCantidad( double.Parse( CommandData.getAnswerTagValue( "Cantidad" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setPrecioUnitarioBase( double.Parse( CommandData.getAnswerTagValue( "PrecioUnitarioBase" ) ) );
+			outResponse.setPrecioUnitarioBase( double.Parse( CommandData.getAnswerTagValue( "PrecioUnitarioBase" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setPrecioUnitarioTotal( double.Parse( CommandData.getAnswerTagValue( "PrecioUnitarioTotal" ) ) );
+			outResponse.setPrecioUnitarioTotal( double.Parse( CommandData.getAnswerTagValue( "PrecioUnitarioTotal" ), CultureInfo.InvariantCulture ) );
 
 			outResponse.setCondicionIVA( fromStringToCondicionesIVA( CommandData.getAnswerTagValue( "CondicionIVA" ) ) );
 
-			outResponse.setTasaIVA( double.Parse( CommandData.getAnswerTagValue( "TasaIVA" ) ) );
+			outResponse.setTasaIVA( double.Parse( CommandData.getAnswerTagValue( "TasaIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoIVA( double.Parse( CommandData.getAnswerTagValue( "MontoIVA" ) ) );
+			outResponse.setMontoIVA( double.Parse( CommandData.getAnswerTagValue( "MontoIVA" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoImpuestosInternos( double.Parse( CommandData.getAnswerTagValue( "MontoImpuestosInternos" ) ) );
+			outResponse.setMontoImpuestosInternos( double.Parse( CommandData.getAnswerTagValue( "MontoImpuestosInternos" ), CultureInfo.InvariantCulture ) );
 
 			// ImpuestosInternosFijos is a yes or no flag, not an amount, so it goes through the
 			// SiNo converter.
 			outResponse.setImpuestosInternosFijos( fromStringToSiNo( CommandData.getAnswerTagValue( "ImpuestosInternosFijos" ) ) );
 
-			outResponse.setMontoBase( double.Parse( CommandData.getAnswerTagValue( "MontoBase" ) ) );
+			outResponse.setMontoBase( double.Parse( CommandData.getAnswerTagValue( "MontoBase" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoTotal( double.Parse( CommandData.getAnswerTagValue( "MontoTotal" ) ) );
+			outResponse.setMontoTotal( double.Parse( CommandData.getAnswerTagValue( "MontoTotal" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoIVAImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoIVAImpreso" ) ) );
+			outResponse.setMontoIVAImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoIVAImpreso" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoImpuestosInternosImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoImpuestosInternosImpreso" ) ) );
+			outResponse.setMontoImpuestosInternosImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoImpuestosInternosImpreso" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoBaseImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoBaseImpreso" ) ) );
+			outResponse.setMontoBaseImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoBaseImpreso" ), CultureInfo.InvariantCulture ) );
 
-			outResponse.setMontoTotalImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoTotalImpreso" ) ) );
+			outResponse.setMontoTotalImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoTotalImpreso" ), CultureInfo.InvariantCulture ) );
 
 		} catch( DalralorException t ){
 		throw new DalralorException( t.getMessage() );

@@ -304,15 +304,15 @@ namespace solrorix.argentina
                 // as given, even when empty.
                 CommandData.beginCommand("ImprimirItem");
                 CommandData.addCommandField("Descripcion", Descripcion);
-                // Convert.ToString(double) formats with the current culture. A 1.5 quantity
-                // becomes "1,5" under a comma-decimal culture.
-                CommandData.addCommandField("Cantidad", Convert.ToString(Cantidad));
-                CommandData.addCommandField("PrecioUnitario", Convert.ToString(PrecioUnitario));
+                // Convert.ToString(double) formats with the invariant culture. A 1.5 quantity
+                // is sent as "1.5" under a comma-decimal culture too.
+                CommandData.addCommandField("Cantidad", Convert.ToString(Cantidad, CultureInfo.InvariantCulture));
+                CommandData.addCommandField("PrecioUnitario", Convert.ToString(PrecioUnitario, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("CondicionIVA", fromCondicionesIVAToString(CondicionIVA));
-                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA));
+                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("OperacionMonto", fromModosDeMontoToString(OperacionMonto));
                 CommandData.addCommandField("TipoImpuestoInterno", fromModosDeImpuestosInternosToString(TipoImpuestoInterno));
-                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno));
+                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("ModoBaseTotal", fromModosDePrecioToString(ModoBaseTotal));
                 CommandData.addCommandField("UnidadReferencia", Convert.ToString(UnidadReferencia));
@@ -354,7 +354,7 @@ namespace solrorix.argentina
                 // The amount is sent as given. This code sets no sign and applies no rounding.
                 CommandData.beginCommand("ImprimirDescuentoItem");
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("Monto", Convert.ToString(Monto));
+                CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("ModoBaseTotal", fromModosDePrecioToString(ModoBaseTotal));
                 CommandData.endCommand();
@@ -396,11 +396,11 @@ namespace solrorix.argentina
                 // Operacion selects the global VAT operation through its mapping helper.
                 CommandData.beginCommand("ImprimirAnticipoBonificacionEnvases");
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("Monto", Convert.ToString(Monto));
+                CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("CondicionIVA", fromCondicionesIVAToString(CondicionIVA));
-                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA));
+                CommandData.addCommandField("AlicuotaIVA", Convert.ToString(AlicuotaIVA, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("TipoImpuestoInterno", fromModosDeImpuestosInternosToString(TipoImpuestoInterno));
-                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno));
+                CommandData.addCommandField("MagnitudImpuestoInterno", Convert.ToString(MagnitudImpuestoInterno, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("ModoBaseTotal", fromModosDePrecioToString(ModoBaseTotal));
                 CommandData.addCommandField("CodigoProducto", CodigoProducto);
@@ -440,7 +440,7 @@ namespace solrorix.argentina
                 // The adjustment type is sent as Operacion, like the other operation codes.
                 CommandData.beginCommand("ImprimirAjuste");
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("Monto", Convert.ToString(Monto));
+                CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("ModoBaseTotal", fromModosDePrecioToString(ModoBaseTotal));
                 CommandData.addCommandField("CodigoProducto", CodigoProducto);
@@ -475,12 +475,12 @@ namespace solrorix.argentina
         {
             try
             {
-                // Both amounts are sent as culture-formatted text, like every other double field.
+                // Both amounts are sent with a point separator, like every other double field.
                 CommandData.beginCommand("ImprimirOtrosTributos");
                 CommandData.addCommandField("Codigo", fromTiposTributosToString(Codigo));
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("BaseImponible", Convert.ToString(BaseImponible));
-                CommandData.addCommandField("Importe", Convert.ToString(Importe));
+                CommandData.addCommandField("BaseImponible", Convert.ToString(BaseImponible, CultureInfo.InvariantCulture));
+                CommandData.addCommandField("Importe", Convert.ToString(Importe, CultureInfo.InvariantCulture));
                 CommandData.endCommand();
 
                 this.sendCommand();
@@ -526,20 +526,19 @@ namespace solrorix.argentina
 
                 // Copiamos los datos resultantes en la estructura
                 presp = new RespuestaConsultarSubtotal();
-                // double.Parse uses the current culture, so the printer's decimal separator must
-                // match it. For example, "12.50" read under a comma-decimal culture parses as
-                // 1250.
-                presp.setCantidadItems(double.Parse(CommandData.getAnswerTagValue("CantidadItems")));
-                presp.setSubtotal(double.Parse(CommandData.getAnswerTagValue("Subtotal")));
-                presp.setMontoIVA(double.Parse(CommandData.getAnswerTagValue("MontoIVA")));
-                presp.setMontoPagado(double.Parse(CommandData.getAnswerTagValue("MontoPagado")));
-                presp.setMontoOtrosTributos(double.Parse(CommandData.getAnswerTagValue("MontoOtrosTributos")));
-                presp.setMontoImpInternos(double.Parse(CommandData.getAnswerTagValue("MontoImpInternos")));
-                presp.setMontoBase(double.Parse(CommandData.getAnswerTagValue("MontoBase")));
+                // double.Parse uses the invariant culture, so "12.50" from the printer reads as
+                // 12.5 under a comma-decimal culture too.
+                presp.setCantidadItems(double.Parse(CommandData.getAnswerTagValue("CantidadItems"), CultureInfo.InvariantCulture));
+                presp.setSubtotal(double.Parse(CommandData.getAnswerTagValue("Subtotal"), CultureInfo.InvariantCulture));
+                presp.setMontoIVA(double.Parse(CommandData.getAnswerTagValue("MontoIVA"), CultureInfo.InvariantCulture));
+                presp.setMontoPagado(double.Parse(CommandData.getAnswerTagValue("MontoPagado"), CultureInfo.InvariantCulture));
+                presp.setMontoOtrosTributos(double.Parse(CommandData.getAnswerTagValue("MontoOtrosTributos"), CultureInfo.InvariantCulture));
+                presp.setMontoImpInternos(double.Parse(CommandData.getAnswerTagValue("MontoImpInternos"), CultureInfo.InvariantCulture));
+                presp.setMontoBase(double.Parse(CommandData.getAnswerTagValue("MontoBase"), CultureInfo.InvariantCulture));
                 if (this.currentProtocolVersion >= 1)
                 {
                     // The rounding adjustment exists only from protocol version 1.
-                    presp.setAjusteRedondeo(double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo")));
+                    presp.setAjusteRedondeo(double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo"), CultureInfo.InvariantCulture));
                 }
             }
             catch (DalralorException e)
@@ -568,7 +567,7 @@ namespace solrorix.argentina
             {
                 CommandData.beginCommand("ImprimirPago");
                 CommandData.addCommandField("Descripcion", Descripcion);
-                CommandData.addCommandField("Monto", Convert.ToString(Monto));
+                CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("Operacion", fromModosDePagoToString(Operacion));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.addCommandField("DescripcionAdicional", DescripcionAdicional);
@@ -588,7 +587,7 @@ namespace solrorix.argentina
                 // Copiamos los datos resultantes en la estructura
                 presp = new RespuestaImprimirPago();
                 // Saldo is the balance the printer reports after this payment.
-                presp.setSaldo(double.Parse(CommandData.getAnswerTagValue("Saldo")));
+                presp.setSaldo(double.Parse(CommandData.getAnswerTagValue("Saldo"), CultureInfo.InvariantCulture));
             }
             catch (DalralorException e)
             {
@@ -696,13 +695,13 @@ namespace solrorix.argentina
                     hora_span = new TimeSpan(hora, minutos, segundos);
                     presp.X.setHoraCierre(hora_span);
 
-                    presp.X.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-                    presp.X.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                    presp.X.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
+                    presp.X.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+                    presp.X.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                    presp.X.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
                     presp.X.setDF_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
-                    presp.X.setNC_Total(double.Parse(CommandData.getAnswerTagValue("NC_Total")));
-                    presp.X.setNC_TotalIVA(double.Parse(CommandData.getAnswerTagValue("NC_TotalIVA")));
-                    presp.X.setNC_TotalTributos(double.Parse(CommandData.getAnswerTagValue("NC_TotalTributos")));
+                    presp.X.setNC_Total(double.Parse(CommandData.getAnswerTagValue("NC_Total"), CultureInfo.InvariantCulture));
+                    presp.X.setNC_TotalIVA(double.Parse(CommandData.getAnswerTagValue("NC_TotalIVA"), CultureInfo.InvariantCulture));
+                    presp.X.setNC_TotalTributos(double.Parse(CommandData.getAnswerTagValue("NC_TotalTributos"), CultureInfo.InvariantCulture));
                     presp.X.setNC_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("NC_CantidadEmitidos")));
                     presp.X.setDNFH_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DNFH_CantidadEmitidos")));
                 }
@@ -716,23 +715,23 @@ namespace solrorix.argentina
                     DateTime fecha;
                     DateTime.TryParseExact(value, this.datePattern, null, DateTimeStyles.None, out fecha);
                     presp.Z.setFecha(fecha);
-                    presp.Z.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total")));
-                    presp.Z.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado")));
-                    presp.Z.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado")));
-                    presp.Z.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento")));
-                    presp.Z.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA")));
-                    presp.Z.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos")));
+                    presp.Z.setDF_Total(double.Parse(CommandData.getAnswerTagValue("DF_Total"), CultureInfo.InvariantCulture));
+                    presp.Z.setDF_TotalGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalGravado"), CultureInfo.InvariantCulture));
+                    presp.Z.setDF_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("DF_TotalNoGravado"), CultureInfo.InvariantCulture));
+                    presp.Z.setDF_TotalExento(double.Parse(CommandData.getAnswerTagValue("DF_TotalExento"), CultureInfo.InvariantCulture));
+                    presp.Z.setDF_TotalIVA(double.Parse(CommandData.getAnswerTagValue("DF_TotalIVA"), CultureInfo.InvariantCulture));
+                    presp.Z.setDF_TotalTributos(double.Parse(CommandData.getAnswerTagValue("DF_TotalTributos"), CultureInfo.InvariantCulture));
                     presp.Z.setDF_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DF_CantidadEmitidos")));
                     presp.Z.setDF_CantidadCancelados(int.Parse(CommandData.getAnswerTagValue("DF_CantidadCancelados")));
-                    presp.Z.setNC_Total(double.Parse(CommandData.getAnswerTagValue("NC_Total")));
-                    presp.Z.setNC_TotalGravado(double.Parse(CommandData.getAnswerTagValue("NC_TotalGravado")));
-                    presp.Z.setNC_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("NC_TotalNoGravado")));
-                    presp.Z.setNC_TotalExento(double.Parse(CommandData.getAnswerTagValue("NC_TotalExento")));
-                    presp.Z.setNC_TotalIVA(double.Parse(CommandData.getAnswerTagValue("NC_TotalIVA")));
-                    presp.Z.setNC_TotalTributos(double.Parse(CommandData.getAnswerTagValue("NC_TotalTributos")));
+                    presp.Z.setNC_Total(double.Parse(CommandData.getAnswerTagValue("NC_Total"), CultureInfo.InvariantCulture));
+                    presp.Z.setNC_TotalGravado(double.Parse(CommandData.getAnswerTagValue("NC_TotalGravado"), CultureInfo.InvariantCulture));
+                    presp.Z.setNC_TotalNoGravado(double.Parse(CommandData.getAnswerTagValue("NC_TotalNoGravado"), CultureInfo.InvariantCulture));
+                    presp.Z.setNC_TotalExento(double.Parse(CommandData.getAnswerTagValue("NC_TotalExento"), CultureInfo.InvariantCulture));
+                    presp.Z.setNC_TotalIVA(double.Parse(CommandData.getAnswerTagValue("NC_TotalIVA"), CultureInfo.InvariantCulture));
+                    presp.Z.setNC_TotalTributos(double.Parse(CommandData.getAnswerTagValue("NC_TotalTributos"), CultureInfo.InvariantCulture));
                     presp.Z.setNC_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("NC_CantidadEmitidos")));
                     presp.Z.setNC_CantidadCancelados(int.Parse(CommandData.getAnswerTagValue("NC_CantidadCancelados")));
-                    presp.Z.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total")));
+                    presp.Z.setDNFH_Total(double.Parse(CommandData.getAnswerTagValue("DNFH_Total"), CultureInfo.InvariantCulture));
                     presp.Z.setDNFH_CantidadEmitidos(int.Parse(CommandData.getAnswerTagValue("DNFH_CantidadEmitidos")));
                 }
             }

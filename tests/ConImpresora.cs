@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using solrorix.argentina.stubs;
 
 namespace solrorix.argentina.tests
@@ -27,6 +29,15 @@ namespace solrorix.argentina.tests
             int puerto = ((IPEndPoint)oyente.LocalEndpoint).Port;
             oyente.Stop();
             return puerto;
+        }
+
+        /// <summary>Runs the calls under es-AR, whose decimal separator is a comma, as on a till in Argentina.</summary>
+        protected static void ConComaDecimal(Action llamadas)
+        {
+            CultureInfo antes = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-AR");
+            try { llamadas(); }
+            finally { Thread.CurrentThread.CurrentCulture = antes; }
         }
 
         public void Dispose()

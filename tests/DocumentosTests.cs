@@ -50,6 +50,23 @@ namespace solrorix.argentina.tests
         }
 
         [Fact]
+        public void ImportesConDecimalesViajanConPuntoBajoUnaCulturaConComa()
+        {
+            ConComaDecimal(() =>
+            {
+                fiscal.AbrirDocumento(TiposComprobante.TIQUE);
+                int cafe = fiscal.ImprimirItem("Cafe", 1.5, 10.25, CondicionesIVA.GRAVADO, 21, ModosDeMonto.MODO_SUMA_MONTO, Fijo, 0, SinDisplay, Total, "C1").getIndiceAuditoria();
+                fiscal.ImprimirItem("Pan", 0.5, 3.5, CondicionesIVA.GRAVADO, 10.5, ModosDeMonto.MODO_SUMA_MONTO, Fijo, 0, SinDisplay, Total, 1, "", "P1", UnidadesMedida.UNIDAD);
+                Assert.Equal(17.125, fiscal.ConsultarSubtotal().getSubtotal(), 4);
+                Assert.Equal(17.125, fiscal.ConsultarSubtotal(ImpresionSubtotal.NO_IMPRIME_SUBTOTAL, SinDisplay).getSubtotal(), 4);
+                Assert.Equal(1.5, fiscal.ConsultarInformacionAritmetica(cafe).getCantidad(), 4);
+                Assert.Equal(10.25, fiscal.ConsultarInformacionAritmetica(cafe, 0).getPrecioUnitarioTotal(), 4);
+                Assert.Equal(6.625, fiscal.ImprimirPago("Efectivo", 10.5, ModosDePago.PAGAR).getSaldo(), 4);
+                Assert.Equal(0, fiscal.ImprimirPago("Tarjeta", 6.625, ModosDePago.PAGAR, SinDisplay, "", TiposPago.TARJETA_DE_CREDITO, 1, "", "").getSaldo(), 4);
+            });
+        }
+
+        [Fact]
         public void DatosDeClienteYDocumentosAsociadosSeCarganParaElRecibo()
         {
             fiscal.CargarDatosCliente("Juan Perez", "20123456786", TiposDeResponsabilidadesCliente.RESPONSABLE_INSCRIPTO, TiposDeDocumentoCliente.TIPO_CUIT, "Calle 1", "a", "b", "c");

@@ -125,6 +125,21 @@ namespace solrorix.argentina.tests
         }
 
         [Fact]
+        public void AcumuladosConDecimalesSeLeenBajoUnaCulturaConComa()
+        {
+            ConComaDecimal(() =>
+            {
+                Vender(TiposComprobante.TIQUE_FACTURA_B, 12.1, 0.5);
+                Assert.Equal(12.6, fiscal.ConsultarAcumuladosComprobante(TiposComprobante.TIQUE_FACTURA_B, 1).RegDF.getTotal(), 4);
+                Assert.Single(Resto());
+                Assert.Equal(12.6, fiscal.ConsultarAcumuladosMemoriaDeTrabajo().RegDF.getTotal(), 4);
+                Assert.Equal(12.6, Resto()[0].RegGlobal.getDF_Total(), 4);
+                Assert.Equal(12.6, fiscal.CerrarJornadaFiscal(TipoReporte.REPORTE_Z).Z.getDF_Total(), 4);
+                Assert.Equal(12.6, fiscal.ConsultarAcumuladosCierreZeta(TipoReporteZ.REPORTE_Z_NUMERO, "1").RegDF.getTotal(), 4);
+            });
+        }
+
+        [Fact]
         public void DescargasSeLeenBloquePorBloqueHastaElFinal()
         {
             Vender(TiposComprobante.TIQUE_FACTURA_B, 121, 50);

@@ -35,7 +35,7 @@ namespace solrorix.argentina.stubs
         {
             double valor;
             if (Texto(campo) == "") return 0;
-            if (double.TryParse(Texto(campo).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out valor)
+            if (double.TryParse(Texto(campo), NumberStyles.Float, CultureInfo.InvariantCulture, out valor)
                 && !double.IsNaN(valor) && !double.IsInfinity(valor)) return valor;
             throw new Malformado(Comando, campo);
         }
