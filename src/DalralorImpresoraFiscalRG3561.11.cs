@@ -558,11 +558,10 @@ namespace solrorix.argentina {
             private int BytesAlmacenamientoSecundarioLibre;
         }
         /// <summary>
-        /// Returns the protocol version as a fixed value. Main prints the same number, so both must
-        /// change together.
+        /// Returns the newest protocol version this class reads. Main prints the same value.
         /// </summary>
         public int ObtenerVersionProtocolo() {
-            return 2;
+            return (int)ProtocolVersion.VERSION_002;
         }
         public int ObtenerRevision() {
             return Revision.SOLRORIX_REVISION;
@@ -711,7 +710,7 @@ namespace solrorix.argentina {
         // PARA PRUEBAS INTERNAS:
         public static void Main(String[] args) {
             Console.Out.WriteLine("Dalralor SAIC");
-            Console.Out.WriteLine("Version del protocolo fiscal: " + 2);
+            Console.Out.WriteLine("Version del protocolo fiscal: " + (int)ProtocolVersion.VERSION_002);
         }
         // ENUMERADO CON VALORES STRING:
         private string fromUnidadesToString(Unidades value) {

@@ -148,11 +148,11 @@ namespace solrorix.argentina
 			CommandData.addCommandField("DireccionRemitente", DireccionRemitente);
 			// Usuario and Clave are sent only from protocol version 2 on. With an older protocol,
 			// the values passed in are ignored without any error.
-			if (currentProtocolVersion >= 2)
+			if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
 				{
 				CommandData.addCommandField("Usuario", Usuario);
 			}
-			if (currentProtocolVersion >= 2)
+			if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
 			{
 				CommandData.addCommandField("Clave", Clave);
 			}
@@ -188,11 +188,11 @@ namespace solrorix.argentina
             functionReturnValue.setDireccionRemitente(CommandData.getAnswerTagValue("DireccionRemitente"));
 			// Below protocol version 2, Usuario and Clave are not read, so those properties of the
 			// answer are never set.
-			if (currentProtocolVersion >= 2)
+			if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
 			{
                 functionReturnValue.setUsuario(CommandData.getAnswerTagValue("Usuario"));
 			}
-			if (currentProtocolVersion >= 2)
+			if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
 			{
                 functionReturnValue.setClave(CommandData.getAnswerTagValue("Clave"));
 			}

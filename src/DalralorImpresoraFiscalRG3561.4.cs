@@ -373,7 +373,7 @@ namespace solrorix.argentina
                 CommandData.addCommandField("NumeroComprobante", System.Convert.ToString(NumeroComprobante));
                 // Imprimir is sent only when currentProtocolVersion is 1 or higher. At version 0
                 // the argument is accepted but never reaches the printer.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     CommandData.addCommandField("Imprimir", fromSiNoToString(Imprimir));
                 }
@@ -385,11 +385,11 @@ namespace solrorix.argentina
                 // Zeta and Indice are read only at protocol version 1 or higher. Below that the
                 // response keeps whatever values RespuestaCopiarComprobante starts with. The two
                 // checks test the same condition, so they always agree.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     RespuestaComando.setZeta(System.Int32.Parse(CommandData.getAnswerTagValue("Zeta")));
                 }
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     RespuestaComando.setIndice(System.Int32.Parse(CommandData.getAnswerTagValue("Indice")));
                 }

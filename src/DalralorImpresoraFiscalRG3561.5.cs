@@ -27,7 +27,7 @@ namespace solrorix.argentina
                 respuesta.setDescripcion(CommandData.getAnswerTagValue("Descripcion"));
                 respuesta.setContexto(CommandData.getAnswerTagValue("Contexto"));
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     // BloqueosAnteriores and MaximaCantidadBloqueos are read only from protocol
                     // version 2, so on older printers they keep the response object's default
@@ -35,7 +35,7 @@ namespace solrorix.argentina
                     respuesta.setBloqueosAnteriores(Int32.Parse(CommandData.getAnswerTagValue("BloqueosAnteriores")));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setMaximaCantidadBloqueos(Int32.Parse(CommandData.getAnswerTagValue("MaximaCantidadBloqueos")));
                 }
@@ -233,7 +233,7 @@ namespace solrorix.argentina
 
                 // From protocol version 1 the printer echoes the audit index of the void. Before
                 // that the response carries only its default value.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -297,22 +297,22 @@ namespace solrorix.argentina
                 // Unidades, Actual, Acumulado and Referencia exist only from protocol version 2.
                 // On older printers the command is still sent, but the response stays at its
                 // defaults.
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setUnidades(fromStringToUnidades(CommandData.getAnswerTagValue("Unidades")));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setActual(Int32.Parse(CommandData.getAnswerTagValue("Actual")));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setAcumulado(Int32.Parse(CommandData.getAnswerTagValue("Acumulado")));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setReferencia(Int32.Parse(CommandData.getAnswerTagValue("Referencia")));
                 }
@@ -350,12 +350,12 @@ namespace solrorix.argentina
 
                 // Every certificate field is gated on protocol version 2, so on earlier printers
                 // this method returns an empty response after a successful send.
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setNombre(CommandData.getAnswerTagValue("Nombre"));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     temp_ = CommandData.getAnswerTagValue("FechaDesde");
                     DateTime fechaDesde_;
@@ -365,7 +365,7 @@ namespace solrorix.argentina
                     respuesta.setFechaDesde(fechaDesde_);
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     temp_ = CommandData.getAnswerTagValue("HoraDesde");
                     int hh_ = 0, mm_ = 0, ss_ = 0;
@@ -378,7 +378,7 @@ namespace solrorix.argentina
                     respuesta.setHoraDesde(segundos_);
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     temp_ = CommandData.getAnswerTagValue("FechaHasta");
                     DateTime fechaHasta_;
@@ -388,7 +388,7 @@ namespace solrorix.argentina
                     respuesta.setFechaHasta(fechaHasta_);
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     temp_ = CommandData.getAnswerTagValue("HoraHasta");
                     int hh_ = 0, mm_ = 0, ss_ = 0;
@@ -400,14 +400,14 @@ namespace solrorix.argentina
                     respuesta.setHoraHasta(segundos_);
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     // CRTValido and CadenaAFIPValida are yes or no tags converted through
                     // fromStringToSiNo.
                     respuesta.setCRTValido(fromStringToSiNo(CommandData.getAnswerTagValue("CRTValido")));
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     respuesta.setCadenaAFIPValida(fromStringToSiNo(CommandData.getAnswerTagValue("CadenaAFIPValida")));
                 }
@@ -573,7 +573,7 @@ namespace solrorix.argentina
 
                 // The audit index of the printed item is returned only from protocol version 1. It
                 // is the value later passed to AnularItem or ConsultarInformacionAritmetica.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -616,7 +616,7 @@ namespace solrorix.argentina
                 respuesta.setMontoBase(Double.Parse(CommandData.getAnswerTagValue("MontoBase"), CultureInfo.InvariantCulture));
 
                 // AjusteRedondeo is reported only from protocol version 1.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     respuesta.setAjusteRedondeo(Double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo"), CultureInfo.InvariantCulture));
                 }
@@ -660,7 +660,7 @@ namespace solrorix.argentina
 
                 // The Referencia field is accepted only from protocol version 1. Sending it to an
                 // older printer would add an unknown field.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     CommandData.addCommandField("Referencia", Referencia);
                 }
@@ -715,7 +715,7 @@ namespace solrorix.argentina
                 respuesta.setCantidadDePaginas(Int32.Parse(CommandData.getAnswerTagValue("CantidadDePaginas")));
 
                 // The closing audit index is read only on protocol version 1 or later.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -946,7 +946,7 @@ namespace solrorix.argentina
                 CommandData.addCommandField("Gateway", Gateway);
 
                 // The DHCP field exists only from protocol version 1.
-                if (currentProtocolVersion >= 1)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     CommandData.addCommandField("DHCP", fromSiNoToString(DHCP));
                 }
@@ -985,12 +985,12 @@ namespace solrorix.argentina
 
                 // Usuario and Clave are accepted only from protocol version 2. Older printers
                 // receive just the address, port and sender.
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     CommandData.addCommandField("Usuario", Usuario);
                 }
 
-                if (currentProtocolVersion >= 2)
+                if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
                 {
                     CommandData.addCommandField("Clave", Clave);
                 }

@@ -444,7 +444,7 @@ public partial class DalralorImpresoraFiscalRG3561
 			CommandData.addCommandField( "NumeroComprobante", System.Convert.ToString( NumeroComprobante ) );
 			// The Imprimir field is only sent when the negotiated protocol version is 1 or higher;
 			// a version 0 printer gets just the code and number.
-			if ( currentProtocolVersion >= 1 ) {
+			if ( currentProtocolVersion >= (int)ProtocolVersion.VERSION_001 ) {
 				CommandData.addCommandField( "Imprimir", fromSiNoToString( Imprimir ) );
 			}
 			CommandData.endCommand();
@@ -454,10 +454,10 @@ public partial class DalralorImpresoraFiscalRG3561
 			outResponse = new RespuestaCopiarComprobante();
 			// Zeta and Indice are only read at protocol version 1 or higher, so at version 0 the
 			// response is returned with both left at their defaults.
-			if ( currentProtocolVersion >= 1 ) {
+			if ( currentProtocolVersion >= (int)ProtocolVersion.VERSION_001 ) {
 				outResponse.setZeta( int.Parse( CommandData.getAnswerTagValue( "Zeta" ) ) );
 			}
-			if ( currentProtocolVersion >= 1 ) {
+			if ( currentProtocolVersion >= (int)ProtocolVersion.VERSION_001 ) {
 				outResponse.setIndice( int.Parse( CommandData.getAnswerTagValue( "Indice" ) ) );
 			}
 

@@ -237,7 +237,7 @@ namespace solrorix.argentina
 
                 // Version-0 printers do not send IndiceAuditoria, so it is read only from version
                 // 1 onward. Otherwise presp keeps the value the response object starts with.
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -327,7 +327,7 @@ namespace solrorix.argentina
                 presp = new RespuestaImprimirItem();
                 // The item response carries no fields for version 0. In that case an empty
                 // RespuestaImprimirItem is returned rather than null.
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -363,7 +363,7 @@ namespace solrorix.argentina
 
                 // Copiamos los datos resultantes en la estructura
                 presp = new RespuestaImprimirDescuentoItem();
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -411,7 +411,7 @@ namespace solrorix.argentina
 
                 // Copiamos los datos resultantes en la estructura
                 presp = new RespuestaImprimirAnticipoBonificacionEnvases();
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
@@ -451,13 +451,13 @@ namespace solrorix.argentina
 
                 // Copiamos los datos resultantes en la estructura
                 presp = new RespuestaImprimirAjuste();
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
                 // CantidadIVAs uses the same version-1 threshold as IndiceAuditoria. Both tags are
                 // read only from that version onward.
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setCantidadIVAs(int.Parse(CommandData.getAnswerTagValue("CantidadIVAs")));
                 }
@@ -535,7 +535,7 @@ namespace solrorix.argentina
                 presp.setMontoOtrosTributos(double.Parse(CommandData.getAnswerTagValue("MontoOtrosTributos"), CultureInfo.InvariantCulture));
                 presp.setMontoImpInternos(double.Parse(CommandData.getAnswerTagValue("MontoImpInternos"), CultureInfo.InvariantCulture));
                 presp.setMontoBase(double.Parse(CommandData.getAnswerTagValue("MontoBase"), CultureInfo.InvariantCulture));
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     // The rounding adjustment exists only from protocol version 1.
                     presp.setAjusteRedondeo(double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo"), CultureInfo.InvariantCulture));
@@ -576,7 +576,7 @@ namespace solrorix.argentina
                 CommandData.addCommandField("Cupones", Cupones);
                 // Referencia is sent only to version-1 printers and is ignored for version 0, even
                 // when the caller provides it.
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     CommandData.addCommandField("Referencia", Referencia);
                 }
@@ -618,7 +618,7 @@ namespace solrorix.argentina
                 // AbrirDocumento.
                 presp.setNumeroComprobante(int.Parse(CommandData.getAnswerTagValue("NumeroComprobante")));
                 presp.setCantidadDePaginas(int.Parse(CommandData.getAnswerTagValue("CantidadDePaginas")));
-                if (this.currentProtocolVersion >= 1)
+                if (this.currentProtocolVersion >= (int)ProtocolVersion.VERSION_001)
                 {
                     presp.setIndiceAuditoria(int.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
