@@ -536,10 +536,6 @@ namespace solrorix.argentina {
             public DateTime getFechaJornadaActual() {
                 return FechaJornadaActual;
             }
-            /// <summary>
-            /// These fields keep their default values unless code elsewhere in the partial class
-            /// sets them.
-            /// </summary>
             private int UmbralMemoriaFiscalLlena;
             private int UmbralMemoriaFiscalCasiLlena;
             private int PrimeraZetaEnMemoriaAuditoria;
@@ -630,10 +626,10 @@ namespace solrorix.argentina {
                 comandoEnProceso();
                 CommandData.sendCommand();
                 comandoProcesado();
-            } catch(DalralorException HEx) {
+            } catch(DalralorException exc) {
                 // The exception is rebuilt from its message alone, so the command name and error
                 // number it carried are not passed on as separate fields.
-                throw new DalralorException(HEx.getMessage());
+                throw new DalralorException(exc.getMessage());
             }  
             // An abort set by another thread during the send is checked here, before any busy
             // polling starts.

@@ -64,8 +64,8 @@ namespace solrorix.argentina
             /// The underlying int is the character code of the letter, so this member equals 80 and
             /// the next equals 78.
             /// </summary>
-            REPORTE_AFIP_COMPLETO = (int)'P',
-            REPORTE_AFIP_MEMORIA_FISCAL = (int)'N',
+            REPORTE_AFIP_COMPLETO = 'P',
+            REPORTE_AFIP_MEMORIA_FISCAL = 'N',
         };
 
 

@@ -23,9 +23,6 @@ namespace solrorix.argentina
         /// </summary>
         private string datePattern = "yyMMdd";
         private string hourPattern = "HHmmss";
-        /// <summary>
-        /// aborted is never read or written in this part of the class.
-        /// </summary>
         bool aborted = false;
         int currentProtocolVersion = 0;
 
