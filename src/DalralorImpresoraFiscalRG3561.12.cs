@@ -673,7 +673,7 @@ namespace solrorix.argentina
             }
 
             /// <summary>
-            /// IdentificadorBloque is stored as given, and null is accepted.
+            /// IdentificadorBloque is stored as given.
             /// </summary>
             public void setRegistro(IdentificadorBloque Registro)
             {

@@ -66,16 +66,15 @@ namespace solrorix.argentina.stubs
             comandos["ContinuarConsultaAcumulados"] = (p, r) => Siguiente(r);
             foreach (string tipo in new[] { "Auditoria", "Documento", "Log", "ReporteElectronico" })
             {
-                string t = tipo;
-                comandos["ObtenerPrimerBloque" + t] = (p, r) =>
+                comandos["ObtenerPrimerBloque" + tipo] = (p, r) =>
                 {
-                    bloques = new Queue<string>(new[] { t + "\n" }.Concat(Descarga(t, p)));
-                    descarga = t;
+                    bloques = new Queue<string>(new[] { tipo + "\n" }.Concat(Descarga(tipo, p)));
+                    descarga = tipo;
                     Bloque(r);
                 };
-                comandos["ObtenerSiguienteBloque" + t] = (p, r) =>
+                comandos["ObtenerSiguienteBloque" + tipo] = (p, r) =>
                 {
-                    if (descarga != t) throw new Rechazo("33", "No hay descarga en curso", p.Comando);
+                    if (descarga != tipo) throw new Rechazo("33", "No hay descarga en curso", p.Comando);
                     Bloque(r);
                 };
             }
