@@ -350,18 +350,9 @@ namespace solrorix.argentina
         /// </summary>
         public void queryBusyState()
         {
-            try
-            {
-                beginCommand(QUERY_BUSY_STATE);
-                endCommand();
-                sendCommand();
-            }
-            catch (DalralorException)
-            {
-                // Rethrows the same exception, so the error code and the original stack trace
-                // are kept.
-                throw;
-            }
+            beginCommand(QUERY_BUSY_STATE);
+            endCommand();
+            sendCommand();
         }
 
         /**
@@ -376,11 +367,9 @@ namespace solrorix.argentina
             if (node == null)
             {
                 node = responseDocument.SelectSingleNode(lastCommand);
-                // No element named after the command means the reply is taken to be busy. The
-                // result of the next lookup is never used.
+                // No element named after the command means the reply is taken to be busy.
                 if (node == null)
                 {   //something wrong
-                    node = responseDocument.SelectSingleNode(lastCommand + "/" + BUSY_STATE);
                     receivedBusy = true;
                     return;
                 }

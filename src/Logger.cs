@@ -23,13 +23,12 @@ namespace solrorix.argentina
 
         public void info(String logText)
         {
-            String fileAsked = this.fileName;
             try
             {
 
                 // AppendText creates the file if it is missing. The using block closes it on every
                 // call, so each call opens the file again.
-                using (StreamWriter writer = File.AppendText(fileAsked))
+                using (StreamWriter writer = File.AppendText(this.fileName))
                     writer.WriteLine(DateTime.Now + " - " + logText);
             }
 
@@ -47,13 +46,12 @@ namespace solrorix.argentina
         /// </summary>
         public void info(Exception ex)
         {
-            String fileAsked = this.fileName;
 
 
             try
             {
 
-                using (StreamWriter writer = File.AppendText(fileAsked))
+                using (StreamWriter writer = File.AppendText(this.fileName))
                 {
                     writer.WriteLine("--------------------------------------------------------------------------------");
                     writer.WriteLine(DateTime.Now + " - EXCEPCION");

@@ -70,8 +70,7 @@ namespace solrorix.argentina
 
         public int sendCommand(string http, int port, string command)
         {
-            string d = http + ":" + Convert.ToString(port, 10);
-            return this.sendCommand(d, command);
+            return this.sendCommand(http + ":" + Convert.ToString(port, 10), command);
         }
 
 
@@ -100,7 +99,7 @@ namespace solrorix.argentina
             // ContentLength has to be the UTF-8 byte count, not the string length, or accented
             // characters in the command would cut the body short.
             byte[] array = Encoding.UTF8.GetBytes(command);
-            request.ContentLength = (long)array.Length;
+            request.ContentLength = array.Length;
 
             try
             {
