@@ -540,20 +540,20 @@ namespace solrorix.argentina
                 RespuestaComando = new RespuestaObtenerRangoFechasPorZetas();
                 System.String strValue = null;
                 strValue = CommandData.getAnswerTagValue("FechaInicial");
-                System.DateTime FechaInicial;
+                System.DateTime fecha;
                 // The bool from TryParseExact is discarded. A FechaInicial tag that is empty or
                 // does not match datePattern leaves DateTime.MinValue in the out variable and
                 // raises no exception. The caller cannot tell that date from a real one. The null
                 // provider means the current culture is used.
-                System.DateTime.TryParseExact(strValue, datePattern, null, System.Globalization.DateTimeStyles.None, out FechaInicial);
-                RespuestaComando.setFechaInicial(FechaInicial);
+                System.DateTime.TryParseExact(strValue, datePattern, null, System.Globalization.DateTimeStyles.None, out fecha);
+                RespuestaComando.setFechaInicial(fecha);
                 strValue = CommandData.getAnswerTagValue("FechaFinal");
-                // The FechaInicial variable is reused for the final date. This works only because
+                // The fecha variable is reused for the final date. This works only because
                 // DateTime is a value type, so setFechaInicial above has already stored its own
                 // copy. Keep that setter before this parse; moving it after would put the final
                 // date in both fields.
-                System.DateTime.TryParseExact(strValue, datePattern, null, System.Globalization.DateTimeStyles.None, out FechaInicial);
-                RespuestaComando.setFechaFinal(FechaInicial);
+                System.DateTime.TryParseExact(strValue, datePattern, null, System.Globalization.DateTimeStyles.None, out fecha);
+                RespuestaComando.setFechaFinal(fecha);
             }
             catch (DalralorException exception)
             {

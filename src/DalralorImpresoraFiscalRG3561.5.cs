@@ -13,9 +13,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarInformacionBloqueo";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarInformacionBloqueo");
                 CommandData.endCommand();
                 sendCommand();
 
@@ -40,11 +38,11 @@ namespace solrorix.argentina
                     respuesta.setMaximaCantidadBloqueos(Int32.Parse(CommandData.getAnswerTagValue("MaximaCantidadBloqueos")));
                 }
             }
-            catch(DalralorException hex)
+            catch(DalralorException exc)
             {
                 // Only DalralorException is rewrapped here. FormatException or OverflowException
                 // from Int32.Parse on a malformed tag pass through to the caller unchanged.
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -55,9 +53,7 @@ namespace solrorix.argentina
         {
             try
             {
-                string comandName_ = "OperacionCajero";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("OperacionCajero");
                 CommandData.addCommandField("NumeroCajero", Convert.ToString(NumeroCajero));
                 CommandData.addCommandField("NombreCajero", NombreCajero);
                 CommandData.addCommandField("Operacion", fromOperacionesCajeroToString(Operacion));
@@ -65,9 +61,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -78,9 +74,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarEstadoECR";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarEstadoECR");
                 CommandData.endCommand();
 
                 sendCommand();
@@ -92,9 +86,9 @@ namespace solrorix.argentina
                 respuesta.setNumeroCajero(Int32.Parse(CommandData.getAnswerTagValue("NumeroCajero")));
                 respuesta.setNombreCajero(CommandData.getAnswerTagValue("NombreCajero"));
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -111,9 +105,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarInformacionAritmetica";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarInformacionAritmetica");
                 // IndiceAuditoria selects which printed item is queried and
                 // IndiceDiscriminacionIVA selects the VAT breakdown entry within it. Both are sent
                 // as plain decimal text.
@@ -151,9 +143,9 @@ namespace solrorix.argentina
                 respuesta.setMontoBaseImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoBaseImpreso"), CultureInfo.InvariantCulture));
                 respuesta.setMontoTotalImpreso(Double.Parse(CommandData.getAnswerTagValue("MontoTotalImpreso"), CultureInfo.InvariantCulture));
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -166,9 +158,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarUltimaConexion";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarUltimaConexion");
                 CommandData.endCommand();
 
                 sendCommand();
@@ -198,12 +188,12 @@ namespace solrorix.argentina
                 // new TimeSpan throws ArgumentOutOfRangeException only if the total exceeds the
                 // TimeSpan range, so values such as 25 hours or 61 minutes are not rejected here
                 // and roll over into the next unit.
-                TimeSpan segundos_ = new TimeSpan(hh_, mm_, ss_);
-                respuesta.setHora(segundos_);
+                TimeSpan hora_ = new TimeSpan(hh_, mm_, ss_);
+                respuesta.setHora(hora_);
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -220,9 +210,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "AnularItem";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("AnularItem");
                 // The audit index identifies the item to be voided. It is the value returned by
                 // ImprimirItem as IndiceAuditoria.
                 CommandData.addCommandField("IndiceAuditoria", Convert.ToString(IndiceAuditoria));
@@ -238,9 +226,9 @@ namespace solrorix.argentina
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -253,9 +241,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarCantidadIvasOtrosTributos";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarCantidadIvasOtrosTributos");
                 CommandData.endCommand();
 
                 sendCommand();
@@ -267,9 +253,9 @@ namespace solrorix.argentina
                 respuesta.setCantidadAlicuotasIVA(Int32.Parse(CommandData.getAnswerTagValue("CantidadAlicuotasIVA")));
                 respuesta.setCantidadOtrosTributos(Int32.Parse(CommandData.getAnswerTagValue("CantidadOtrosTributos")));
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -282,9 +268,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarParametroHardware";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarParametroHardware");
                 // The hardware parameter is sent as the text given by
                 // fromParametrosHardwareToString, so the enum and that mapping must be kept in
                 // step.
@@ -317,9 +301,9 @@ namespace solrorix.argentina
                     respuesta.setReferencia(Int32.Parse(CommandData.getAnswerTagValue("Referencia")));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -337,9 +321,7 @@ namespace solrorix.argentina
 
             try
             {
-                string comandName_ = "ConsultarVigenciaCertificados";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarVigenciaCertificados");
                 CommandData.endCommand();
 
                 sendCommand();
@@ -374,8 +356,8 @@ namespace solrorix.argentina
                     hh_ = Int32.Parse(temp_.Substring(0, 2));
                     mm_ = Int32.Parse(temp_.Substring(2, 2));
                     ss_ = Int32.Parse(temp_.Substring(4, 2));
-                    TimeSpan segundos_ = new TimeSpan(hh_, mm_, ss_);
-                    respuesta.setHoraDesde(segundos_);
+                    TimeSpan horaDesde_ = new TimeSpan(hh_, mm_, ss_);
+                    respuesta.setHoraDesde(horaDesde_);
                 }
 
                 if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
@@ -396,8 +378,8 @@ namespace solrorix.argentina
                     hh_ = Int32.Parse(temp_.Substring(0, 2));
                     mm_ = Int32.Parse(temp_.Substring(2, 2));
                     ss_ = Int32.Parse(temp_.Substring(4, 2));
-                    TimeSpan segundos_ = new TimeSpan(hh_, mm_, ss_);
-                    respuesta.setHoraHasta(segundos_);
+                    TimeSpan horaHasta_ = new TimeSpan(hh_, mm_, ss_);
+                    respuesta.setHoraHasta(horaHasta_);
                 }
 
                 if (currentProtocolVersion >= (int)ProtocolVersion.VERSION_002)
@@ -412,9 +394,9 @@ namespace solrorix.argentina
                     respuesta.setCadenaAFIPValida(fromStringToSiNo(CommandData.getAnswerTagValue("CadenaAFIPValida")));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -431,9 +413,7 @@ namespace solrorix.argentina
                 // a specific document type through this method.
                 TiposComprobante CodigoComprobante = TiposComprobante.NO_DOCUMENTO;
 
-                string comandName_ = "ConsultarEstado";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarEstado");
                 CommandData.addCommandField("CodigoComprobante", fromTiposComprobanteToString(CodigoComprobante));
                 CommandData.endCommand();
 
@@ -458,9 +438,9 @@ namespace solrorix.argentina
                 respuesta.setCantidadEmitidos(Int32.Parse(CommandData.getAnswerTagValue("CantidadEmitidos")));
                 respuesta.setCantidadCancelados(Int32.Parse(CommandData.getAnswerTagValue("CantidadCancelados")));
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -515,9 +495,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -547,9 +527,7 @@ namespace solrorix.argentina
                 string CodigoProducto = "";
                 UnidadesMedida UnidadMedida = UnidadesMedida.UNIDAD;
 
-                string comandName_ = "ImprimirItem";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ImprimirItem");
                 CommandData.addCommandField("Descripcion", Descripcion);
                 // Amounts go through Convert.ToString with the invariant culture, so 1.5
                 // is sent as "1.5" even on a machine that uses a comma as the decimal separator.
@@ -578,9 +556,9 @@ namespace solrorix.argentina
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -597,9 +575,7 @@ namespace solrorix.argentina
                 ImpresionSubtotal Impresion = ImpresionSubtotal.NO_IMPRIME_SUBTOTAL;
                 ModosDeDisplay ModoDisplay = ModosDeDisplay.DISPLAY_NO;
 
-                string comandName_ = "ConsultarSubtotal";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConsultarSubtotal");
                 CommandData.addCommandField("Impresion", fromImpresionSubtotalToString(Impresion));
                 CommandData.addCommandField("ModoDisplay", fromModosDeDisplayToString(ModoDisplay));
                 CommandData.endCommand();
@@ -621,9 +597,9 @@ namespace solrorix.argentina
                     respuesta.setAjusteRedondeo(Double.Parse(CommandData.getAnswerTagValue("AjusteRedondeo"), CultureInfo.InvariantCulture));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -646,9 +622,7 @@ namespace solrorix.argentina
                 string Cupones = "";
                 string Referencia = "";
 
-                string comandName_ = "ImprimirPago";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ImprimirPago");
                 CommandData.addCommandField("Descripcion", Descripcion);
                 CommandData.addCommandField("Monto", Convert.ToString(Monto, CultureInfo.InvariantCulture));
                 CommandData.addCommandField("Operacion", fromModosDePagoToString(Operacion));
@@ -673,9 +647,9 @@ namespace solrorix.argentina
                 // Saldo is the amount still owed after this payment, as reported by the printer.
                 respuesta.setSaldo(Double.Parse(CommandData.getAnswerTagValue("Saldo"), CultureInfo.InvariantCulture));
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -700,9 +674,7 @@ namespace solrorix.argentina
                 int Copias = 0;
                 string DireccionEMail = "";
 
-                string comandName_ = "CerrarDocumento";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CerrarDocumento");
                 CommandData.addCommandField("Copias", Convert.ToString(Copias));
                 CommandData.addCommandField("DireccionEMail", DireccionEMail);
                 CommandData.endCommand();
@@ -720,9 +692,9 @@ namespace solrorix.argentina
                     respuesta.setIndiceAuditoria(Int32.Parse(CommandData.getAnswerTagValue("IndiceAuditoria")));
                 }
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
 
             return respuesta;
@@ -748,9 +720,7 @@ namespace solrorix.argentina
                 // described above are applied by the printer and not here.
                 ModosDeDisplay ModoDisplay = ModosDeDisplay.DISPLAY_NO;
 
-                string comandName_ = "ImprimirTextoGenerico";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ImprimirTextoGenerico");
 
                 List<string> attr_ = new List<string>();
 
@@ -775,9 +745,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -790,9 +760,7 @@ namespace solrorix.argentina
                 // Informacion is always sent empty, so these commands carry only the operation and
                 // the logo number, not any image data.
                 string Informacion = "";
-                string comandName_ = "CargarLogoAdicional";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CargarLogoAdicional");
                 CommandData.addCommandField("Operacion", fromOperacionesCargaLogoUsuarioToString(Operacion));
                 CommandData.addCommandField("NumeroLogo", Convert.ToString(NumeroLogo));
                 CommandData.addCommandField("Informacion", Informacion);
@@ -800,9 +768,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -814,18 +782,16 @@ namespace solrorix.argentina
             {
                 // As with the additional logo, the logo data field is sent empty.
                 string Informacion = "";
-                string comandName_ = "CargarLogoEmisor";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CargarLogoEmisor");
                 CommandData.addCommandField("Operacion", fromOperacionesCargaLogoUsuarioToString(Operacion));
                 CommandData.addCommandField("Informacion", Informacion);
                 CommandData.endCommand();
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -844,9 +810,7 @@ namespace solrorix.argentina
                 String DatosAdicionales2 = "";
                 String DatosAdicionales3 = "";
 
-                string comandName_ = "CargarDatosCliente";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CargarDatosCliente");
                 CommandData.addCommandField("RazonSocial", RazonSocial);
                 CommandData.addCommandField("NumeroDocumento", NumeroDocumento);
                 CommandData.addCommandField("ResponsabilidadIVA", fromTiposDeResponsabilidadesClienteToString(ResponsabilidadIVA));
@@ -859,9 +823,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -876,9 +840,7 @@ namespace solrorix.argentina
                 int NumeroPos = 0;
                 int NumeroComprobante = 0;
 
-                string comandName_ = "CargarDocumentoAsociado";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CargarDocumentoAsociado");
                 CommandData.addCommandField("NumeroLinea", Convert.ToString(NumeroLinea));
                 CommandData.addCommandField("CodigoComprobante", fromTiposComprobanteToString(CodigoComprobante));
                 CommandData.addCommandField("NumeroPos", Convert.ToString(NumeroPos));
@@ -887,9 +849,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -906,9 +868,7 @@ namespace solrorix.argentina
                 ImpresionNumeroCodigoDeBarras ImprimeNumero = ImpresionNumeroCodigoDeBarras.IMPRIME_NUMEROS_CODIGO;
                 ImpresionCodigoDeBarras Almacena = ImpresionCodigoDeBarras.PROGRAMA_CODIGO;
 
-                string comandName_ = "CargarCodigoBarras";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("CargarCodigoBarras");
                 CommandData.addCommandField("TipoCodigo", fromTiposDeCodigoDeBarrasToString(TipoCodigo));
                 CommandData.addCommandField("Numero", Numero);
                 CommandData.addCommandField("ImprimeNumero", fromImpresionNumeroCodigoDeBarrasToString(ImprimeNumero));
@@ -917,9 +877,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -938,9 +898,7 @@ namespace solrorix.argentina
                 string Gateway = "";
                 SiNo DHCP = SiNo.NO;
 
-                string comandName_ = "ConfigurarRed";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConfigurarRed");
                 CommandData.addCommandField("DireccionIP", DireccionIP);
                 CommandData.addCommandField("Mascara", Mascara);
                 CommandData.addCommandField("Gateway", Gateway);
@@ -955,9 +913,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
 
@@ -976,9 +934,7 @@ namespace solrorix.argentina
                 string Usuario = "";
                 string Clave = "";
 
-                string comandName_ = "ConfigurarServidorCorreo";
-
-                CommandData.beginCommand(comandName_);
+                CommandData.beginCommand("ConfigurarServidorCorreo");
                 CommandData.addCommandField("DireccionIP", DireccionIP);                
                 CommandData.addCommandField("Puerto", Convert.ToString(Puerto));
                 CommandData.addCommandField("DireccionRemitente", DireccionRemitente);
@@ -999,9 +955,9 @@ namespace solrorix.argentina
 
                 sendCommand();
             }
-            catch (DalralorException hex)
+            catch (DalralorException exc)
             {
-                throw new DalralorException(hex.getMessage());
+                throw new DalralorException(exc.getMessage());
             }
         }
     }

@@ -196,8 +196,8 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			}
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
@@ -374,8 +374,8 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			}
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
@@ -397,8 +397,8 @@ public partial class DalralorImpresoraFiscalRG3561
 			
 			/* All answer params are optional and/or not reversible. */
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return;
 	}
@@ -424,8 +424,8 @@ public partial class DalralorImpresoraFiscalRG3561
 			
 			/* All answer params are optional and/or not reversible. */
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return;
 	}
@@ -461,8 +461,8 @@ public partial class DalralorImpresoraFiscalRG3561
 				outResponse.setIndice( int.Parse( CommandData.getAnswerTagValue( "Indice" ) ) );
 			}
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
@@ -492,8 +492,8 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.setInformacion( CommandData.getAnswerTagValue( "Informacion" ) );
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
@@ -519,8 +519,8 @@ public partial class DalralorImpresoraFiscalRG3561
 			outResponse = new RespuestaConsultarCapacidadesImpresoraFiscal();
 			outResponse.setValor( CommandData.getAnswerTagValue( "Valor" ) );
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
@@ -542,8 +542,8 @@ public partial class DalralorImpresoraFiscalRG3561
 			
 			/* All answer params are optional and/or not reversible. */
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return;
 	}
@@ -597,8 +597,8 @@ public partial class DalralorImpresoraFiscalRG3561
 
 			outResponse.setMontoTotalImpreso( double.Parse( CommandData.getAnswerTagValue( "MontoTotalImpreso" ), CultureInfo.InvariantCulture ) );
 
-		} catch( DalralorException t ){
-		throw new DalralorException( t.getMessage() );
+		} catch( DalralorException exc ){
+		throw new DalralorException( exc.getMessage() );
 		}
 		return outResponse;
 	}
