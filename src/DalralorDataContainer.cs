@@ -180,11 +180,10 @@ namespace solrorix.argentina
             }
             root.AppendChild(node);
             XmlNode textNode;
-            foreach (String frNode in fieldvalue)
+            foreach (String value in fieldvalue)
             {
                 textNode = doc.CreateElement("Atributos");
-                XmlText textNode1 = doc.CreateTextNode(frNode ?? "");
-                textNode.AppendChild(textNode1);
+                textNode.AppendChild(doc.CreateTextNode(value ?? ""));
                 node.AppendChild(textNode);
             }
             // Appending a node that is already a child moves it, so this second append leaves only
